@@ -282,6 +282,6 @@ namespace EKClasses
     [XmlRootAttribute("EKParameterList")]
     public enum DeviceType
     {
-        EK15, EK22, SMART, AKKUPUMPE, AKKUPUMPEV2, EK50ML, MINI108
+        EK15, EK22, SMART, AKKUPUMPE, AKKUPUMPEV2, EK50ML, MINI108, ANY
     }
 }

@@ -89,17 +89,19 @@ namespace XPressUSBCommunication
 
 	/// <summary>
 	/// SetExpectedDevice treats only EK15 differently; every other value is sent as the same device
-	/// code.
+	/// code. alleGeraete comes first: the parameter filter's combo index is cast to this enum, and
+	/// its first entry stands for all devices.
 	/// </summary>
 	public enum DeviceClasses
 	{
-		EK15=0,
-		EK22=1,
-		EK22Smart=2,
-		Akkupumpe=3,
-		AkkupumpeV2=4,
-		EK50ML=5,
-		Mini108=6
+		alleGeraete=0,
+		EK15=1,
+		EK22=2,
+		EK22Smart=3,
+		Akkupumpe=4,
+		AkkupumpeV2=5,
+		EK50ML=6,
+		Mini108=7
 	} // DeviceClasses
 
 	public enum SampleChannels

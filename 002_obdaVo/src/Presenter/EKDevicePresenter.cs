@@ -3,8 +3,6 @@ using obdaVo.Presenter.EKDevices.Interfaces;
 using obdaVo.Views.Interfaces;
 using System;
 using System.Data.SqlClient;
-using obdaVo.Utils;
-using EK;
 
 namespace obdaVo.Presenter
 {

@@ -3,8 +3,6 @@ using System.Linq;
 using obdaVo.Presenter.EKDevices.Interfaces;
 using obdaVo.Views.Interfaces;
 using obdaVo.Model.EKDevices.Interfaces;
-using obdaVo.Model.BaseModel.Interfaces;
-using obdaVo.Model.EKDB.Interfaces;
 
 namespace obdaVo.Presenter
 {

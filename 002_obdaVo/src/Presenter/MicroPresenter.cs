@@ -378,6 +378,11 @@ namespace obdaVo.Presenter
         {
             return model;
         }
+
+        public byte[] EEPromAbbildErstellen()
+        {
+            return ((IEKDevicePresenter)this).DatenInGeraetSchreiben(null, null, false);
+        }
         /// <summary>
         /// Liefert den Inhalt für die Log info zurück
         /// </summary>

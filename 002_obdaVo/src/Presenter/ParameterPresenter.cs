@@ -70,10 +70,10 @@ namespace obdaVo.Presenter
 
             view.AddContextMenu(XPressUSBCommunication.DeviceClasses.EK15,buttonContextMenuStrip);
             view.AddContextMenu(XPressUSBCommunication.DeviceClasses.EK22, buttonContextMenuStrip);
-            view.AddContextMenu(XPressUSBCommunication.DeviceClasses.Smart, buttonContextMenuStrip);
+            view.AddContextMenu(XPressUSBCommunication.DeviceClasses.EK22Smart, buttonContextMenuStrip);
             view.AddContextMenu(XPressUSBCommunication.DeviceClasses.Akkupumpe, buttonContextMenuStrip);
             view.AddContextMenu(XPressUSBCommunication.DeviceClasses.AkkupumpeV2, buttonContextMenuStrip);
-            view.AddContextMenu(XPressUSBCommunication.DeviceClasses.EK50, buttonContextMenuStrip);
+            view.AddContextMenu(XPressUSBCommunication.DeviceClasses.EK50ML, buttonContextMenuStrip);
             view.AddContextMenu(XPressUSBCommunication.DeviceClasses.Mini108, buttonContextMenuStrip);
 
 
@@ -207,19 +207,19 @@ namespace obdaVo.Presenter
                             case DeviceType.EK22:
                                 ek22list.Add((EK22)paramList.EKDevices[i]);
                                 break;
-                            case DeviceType.Smart:
+                            case DeviceType.SMART:
                                 smartlist.Add((Smart)paramList.EKDevices[i]);
                                 break;
-                            case DeviceType.Akkupumpe:
+                            case DeviceType.AKKUPUMPE:
                                 akkupumpelist.Add((Akkupumpe)paramList.EKDevices[i]);
                                 break;
-                            case DeviceType.AkkupumpeV2:
+                            case DeviceType.AKKUPUMPEV2:
                                 akkupumpev2list.Add((AkkupumpeV2)paramList.EKDevices[i]);
                                 break;
                             case DeviceType.EK50ML:
                                 ek50mllist.Add((EK50ML)paramList.EKDevices[i]);
                                 break;
-                            case DeviceType.Mini108:
+                            case DeviceType.MINI108:
                                 mini108list.Add((Mini108)paramList.EKDevices[i]);
                                 break;
                         }
@@ -229,11 +229,11 @@ namespace obdaVo.Presenter
                 //Flll the parameter lists for the devices
                 view.FillParameterList(XPressUSBCommunication.DeviceClasses.EK15, ek15list.ToArray());
                 view.FillParameterList(XPressUSBCommunication.DeviceClasses.EK22, ek22list.ToArray());
-                view.FillParameterList(XPressUSBCommunication.DeviceClasses.Smart, smartlist.ToArray());
+                view.FillParameterList(XPressUSBCommunication.DeviceClasses.EK22Smart, smartlist.ToArray());
                 view.FillParameterList(XPressUSBCommunication.DeviceClasses.Akkupumpe, akkupumpelist.ToArray());
                 view.FillParameterList(XPressUSBCommunication.DeviceClasses.AkkupumpeV2, akkupumpev2list.ToArray());
                 // The EK50ML device type is shown in the EK50 device class list.
-                view.FillParameterList(XPressUSBCommunication.DeviceClasses.EK50, ek50mllist.ToArray());
+                view.FillParameterList(XPressUSBCommunication.DeviceClasses.EK50ML, ek50mllist.ToArray());
                 view.FillParameterList(XPressUSBCommunication.DeviceClasses.Mini108, mini108list.ToArray());
           
             }
@@ -254,13 +254,13 @@ namespace obdaVo.Presenter
             {
                 switch (param.DevType)
                 {
-                    case DeviceType.Akkupumpe:
+                    case DeviceType.AKKUPUMPE:
                         akkuPresenter.LoadParameter(param);
                         // Putting the set's name into the name field means saving again without
                         // renaming asks whether to overwrite this set.
                         view.ParamNameAkkupumpe = param.ToString();
                         break;
-                    case DeviceType.Smart:
+                    case DeviceType.SMART:
                         smartPresenter.LoadParameter(param);
                         view.ParamNameSmart = param.ToString();
                         break;
@@ -272,7 +272,7 @@ namespace obdaVo.Presenter
                         ek22presenter.LoadParameter(param);
                         view.ParamNameEK22 = param.ToString();
                         break;
-                    case DeviceType.AkkupumpeV2:
+                    case DeviceType.AKKUPUMPEV2:
                         akkuV2Presenter.LoadParameter(param);
                         view.ParamNameAkkupumpeV2 = param.ToString();
                         break;
@@ -280,7 +280,7 @@ namespace obdaVo.Presenter
                         ek50mlpresenter.LoadParameter(param);
                         view.ParamNameEK50ML = param.ToString();
                         break;
-                    case DeviceType.Mini108:
+                    case DeviceType.MINI108:
                         mini108Presenter.LoadParameter(param);
                         view.ParamNameMini108 = param.ToString();
                         break;

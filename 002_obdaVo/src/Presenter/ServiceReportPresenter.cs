@@ -34,8 +34,7 @@ namespace obdaVo.Presenter
 
         public void ReportErstellen_Click(object sender, EventArgs e)
         {
-            // Without project details the click does nothing.
-            if (view.ProjektAngaben != null)
+            if ((object)view.ProjektAngaben != null)
             {
                 ReportErstellen();
             }

@@ -1,8 +1,6 @@
 using System;
 using obdaVo.Presenter.EKDevices.Interfaces;
 using obdaVo.View.Interfaces;
-using obdaVo.Model.Interfaces.ModelMenu;
-using obdaVo.Presenter.ModelMenu.Interfaces;
 
 namespace obdaVo.Presenter
 {

@@ -29,7 +29,7 @@ namespace obdaVo.Presenter
         private obdaVo.View.Interfaces.IXPressWin view;
         private System.Windows.Forms.Timer connectTimer;
         private byte expectedDeviceCount;
-        private XPressUSBCommunication.DeviceClasses expectedDevice = XPressUSBCommunication.DeviceClasses.akkupumpe;
+        private XPressUSBCommunication.DeviceClasses expectedDevice = XPressUSBCommunication.DeviceClasses.Akkupumpe;
 
         private XPressUSBCommunication.IUSBCommunication usbCom;
 
@@ -115,6 +115,7 @@ namespace obdaVo.Presenter
                     // The scanner port exists only with Lizenz2. Other levels leave com null.
                     com = new SerialPort();
                     com.DataReceived += new SerialDataReceivedEventHandler(com_DataReceived);
+                    InitLogFile();
 
                     // Visible
                     view.SetPortIndex = Properties.Settings.Default.Scanner;
@@ -648,7 +649,7 @@ namespace obdaVo.Presenter
             XPressWin.parameterDlg pDlg = new XPressWin.parameterDlg(ekparamlist);
             pDlg.ShowDialog();
             ekparamlist = EKParameterList.Load(Properties.Settings.Default.ParameterFile);
-            FillParaList(ekparamlist, view.GeraeteTyp);
+            FillParaList(ekparamlist, (DeviceClasses)((int)view.GeraeteTyp + 1));
         }
 
         private void menuItemFile_Parameter_laden_Click(object sender, EventArgs e)
@@ -667,7 +668,7 @@ namespace obdaVo.Presenter
 
             // Runs even when the dialog is cancelled, reloading the current file.
             ekparamlist = EKParameterList.Load(Properties.Settings.Default.ParameterFile);
-            FillParaList(ekparamlist, view.GeraeteTyp);
+            FillParaList(ekparamlist, (DeviceClasses)((int)view.GeraeteTyp + 1));
         }
 
         /// <summary>
@@ -699,37 +700,37 @@ namespace obdaVo.Presenter
                                 lstParaList.Add(ekparamlist.EKDevices[iIndex]);
                             }
                         }
-                        else if (deviceClass == XPressUSBCommunication.DeviceClasses.akkupumpe)
+                        else if (deviceClass == XPressUSBCommunication.DeviceClasses.Akkupumpe)
                         {
-                            if (ekparamlist.EKDevices[iIndex].DevType == EKClasses.DeviceType.Akkupumpe)
+                            if (ekparamlist.EKDevices[iIndex].DevType == EKClasses.DeviceType.AKKUPUMPE)
                             {
                                 lstParaList.Add(ekparamlist.EKDevices[iIndex]);
                             }
                         }
-                        else if (deviceClass == XPressUSBCommunication.DeviceClasses.micro)
+                        else if (deviceClass == XPressUSBCommunication.DeviceClasses.EK50ML)
                         {
-                            if (ekparamlist.EKDevices[iIndex].DevType == EKClasses.DeviceType.Micro)
+                            if (ekparamlist.EKDevices[iIndex].DevType == EKClasses.DeviceType.EK50ML)
                             {
                                 lstParaList.Add(ekparamlist.EKDevices[iIndex]);
                             }
                         }
-                        else if (deviceClass == XPressUSBCommunication.DeviceClasses.EK22smart)
+                        else if (deviceClass == XPressUSBCommunication.DeviceClasses.EK22Smart)
                         {
-                            if (ekparamlist.EKDevices[iIndex].DevType == EKClasses.DeviceType.Smart)
+                            if (ekparamlist.EKDevices[iIndex].DevType == EKClasses.DeviceType.SMART)
                             {
                                 lstParaList.Add(ekparamlist.EKDevices[iIndex]);
                             }
                         }
-                        else if (deviceClass == XPressUSBCommunication.DeviceClasses.mini)
+                        else if (deviceClass == XPressUSBCommunication.DeviceClasses.Mini108)
                         {
-                            if (ekparamlist.EKDevices[iIndex].DevType == EKClasses.DeviceType.Mini)
+                            if (ekparamlist.EKDevices[iIndex].DevType == EKClasses.DeviceType.MINI108)
                             {
                                 lstParaList.Add(ekparamlist.EKDevices[iIndex]);
                             }
                         }
-                        else if (deviceClass == XPressUSBCommunication.DeviceClasses.akkupumpeV2)
+                        else if (deviceClass == XPressUSBCommunication.DeviceClasses.AkkupumpeV2)
                         {
-                            if (ekparamlist.EKDevices[iIndex].DevType == EKClasses.DeviceType.AkkupumpeV2)
+                            if (ekparamlist.EKDevices[iIndex].DevType == EKClasses.DeviceType.AKKUPUMPEV2)
                             {
                                 lstParaList.Add(ekparamlist.EKDevices[iIndex]);
                             }
@@ -1153,6 +1154,9 @@ namespace obdaVo.Presenter
                             connectTimer.Enabled = true;
                         }
 
+                if (bWriteOk)
+                    AddLog(false);
+
                 // if successful set auto serial number
                 if (bWriteOk && Properties.Settings.Default.AutoSN)
                 {
@@ -1265,11 +1269,11 @@ namespace obdaVo.Presenter
             switch (detectDevice.GerateTyp())
             {
                 case GeraeteKlassen.Akkupumpe:
-                    usbCom.SetExpectedDevice(XPressUSBCommunication.DeviceClasses.akkupumpe);
+                    usbCom.SetExpectedDevice(XPressUSBCommunication.DeviceClasses.Akkupumpe);
                     length = 8;
                     break;
                 case GeraeteKlassen.EK22Smart:
-                    usbCom.SetExpectedDevice(XPressUSBCommunication.DeviceClasses.akkupumpe);
+                    usbCom.SetExpectedDevice(XPressUSBCommunication.DeviceClasses.Akkupumpe);
                     length = 7;
                     changedBlocks = devicePresenter.GetGeaenderteBloecke();
                     break;
@@ -1278,21 +1282,21 @@ namespace obdaVo.Presenter
                     length = 6;
                     break;
                 case GeraeteKlassen.EK22:
-                    usbCom.SetExpectedDevice(XPressUSBCommunication.DeviceClasses.akkupumpe);
+                    usbCom.SetExpectedDevice(XPressUSBCommunication.DeviceClasses.Akkupumpe);
                     length = 5;
                     break;
                 case GeraeteKlassen.AkkupumpeV2:
-                    usbCom.SetExpectedDevice(XPressUSBCommunication.DeviceClasses.akkupumpe);
+                    usbCom.SetExpectedDevice(XPressUSBCommunication.DeviceClasses.Akkupumpe);
                     length = 9;
                     changedBlocks = devicePresenter.GetGeaenderteBloecke();
                     break;
                 case GeraeteKlassen.Micro:
-                    usbCom.SetExpectedDevice(XPressUSBCommunication.DeviceClasses.akkupumpe);
+                    usbCom.SetExpectedDevice(XPressUSBCommunication.DeviceClasses.Akkupumpe);
                     length = 10;
                     changedBlocks = devicePresenter.GetGeaenderteBloecke();
                     break;
                 case GeraeteKlassen.Mini108:
-                    usbCom.SetExpectedDevice(XPressUSBCommunication.DeviceClasses.akkupumpe);
+                    usbCom.SetExpectedDevice(XPressUSBCommunication.DeviceClasses.Akkupumpe);
                     length = 11;
                     changedBlocks = devicePresenter.GetGeaenderteBloecke();
                     break;
@@ -1446,6 +1450,7 @@ namespace obdaVo.Presenter
                                         ReadRTC = 0;
                                     }
                                     view.SetLayoutRTC(devicePresenter.RTCVerfuegbar(), lizenz);
+                                    AddLog(true);
                                     // May write to the tool at once, with error messages
                                     // suppressed, and then drops the connection so the next tick
                                     // reads the tool again.
@@ -1512,10 +1517,10 @@ namespace obdaVo.Presenter
                         // Example: an EK15 is unplugged, and 20 failed polls later the adapter
                         // looks for the default class again. While akkupumpe is already expected
                         // the count stops at 20.
-                        if (expectedDevice != XPressUSBCommunication.DeviceClasses.akkupumpe && expectedDeviceCount == 20)
+                        if (expectedDevice != XPressUSBCommunication.DeviceClasses.Akkupumpe && expectedDeviceCount == 20)
                         {
-                            usbCom.SetExpectedDevice(XPressUSBCommunication.DeviceClasses.akkupumpe);
-                            expectedDevice = XPressUSBCommunication.DeviceClasses.akkupumpe;
+                            usbCom.SetExpectedDevice(XPressUSBCommunication.DeviceClasses.Akkupumpe);
+                            expectedDevice = XPressUSBCommunication.DeviceClasses.Akkupumpe;
                             expectedDeviceCount = 0;
                         }
                         else if (expectedDeviceCount < 20)

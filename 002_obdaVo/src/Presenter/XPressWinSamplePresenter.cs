@@ -6,13 +6,8 @@ using System.Windows.Forms;
 
 using obdaVo.View;
 using obdaVo.Presenter.EKDevices.Interfaces;
-using obdaVo.Model.Configuration;
-using obdaVo.Model.Common;
 using obdaVo.Model.EKDevices.Interfaces;
 using obdaVo.View.Interfaces;
-using obdaVo.Model.EKDevices.Power;
-using obdaVo.Presenter.EKDevices.MobileCamera.CanMessages;
-using obdaVo.Presenter.EKDevices.MobileCamera.CameraData;
 
 using XPressUSBCommunication;
 
@@ -80,16 +75,16 @@ namespace obdaVo.Presenter
             {
                 switch (channel)
                 {
-                    case SampleChannels.CHANNEL_10A:    // 0
+                    case SampleChannels.I10:    // 0
                         channelnumber = 2;
                         break;
-                    case SampleChannels.CHANNEL_50A:    // 1
+                    case SampleChannels.I50:    // 1
                         channelnumber = 1;
                         break;
-                    case SampleChannels.CHANNEL_PNOZZLE:    // 2
+                    case SampleChannels.P20:    // 2
                         channelnumber = 4;
                         break;
-                    case SampleChannels.CHANNEL_P750:    // 3
+                    case SampleChannels.P750:    // 3
                         channelnumber = 3;
                         break;
                 }
@@ -134,8 +129,8 @@ namespace obdaVo.Presenter
             {
                 default:
                     break;
-                case XPressUSBCommunication.SampleChannels.CHANNEL_10A:
-                case XPressUSBCommunication.SampleChannels.CHANNEL_50A:     // PowerFinS
+                case XPressUSBCommunication.SampleChannels.I10:
+                case XPressUSBCommunication.SampleChannels.I50:     // PowerFinS
                     view.SetupAxis("Samples t", "I in A");
                     view.AddLine(new PointF(0, model.StromGrenzeUntenInA()), new PointF(100, model.StromGrenzeUntenInA()),
                         Properties.Resources.Schranke1 + " (" + Math.Round(model.StromGrenzeUntenInA(), 2).ToString() + "A)", Color.Green, "Schranke1");
@@ -149,7 +144,7 @@ namespace obdaVo.Presenter
                         Properties.Resources.Stromverlauf, Color.Blue, "Data");
                     string strTitel = Properties.Resources.Tool + " " + devicePresenter.MaschinenInformationen.Seriennummer + ", " +
                                       Properties.Resources.Current + " (50A)";
-                    if (channel == XPressUSBCommunication.SampleChannels.CHANNEL_10A)
+                    if (channel == XPressUSBCommunication.SampleChannels.I10)
                     {
                         strTitel = Properties.Resources.Tool + " " + devicePresenter.MaschinenInformationen.Seriennummer + ", " +
                                       Properties.Resources.Current + " (10A)";
@@ -157,7 +152,7 @@ namespace obdaVo.Presenter
                     view.DiagrammTitel = strTitel;
                     break;
 
-                case XPressUSBCommunication.SampleChannels.CHANNEL_PNOZZLE:     // Power
+                case XPressUSBCommunication.SampleChannels.P20:     // Power
                     string strDruck = Properties.Resources.Tool + " " + devicePresenter.MaschinenInformationen.Seriennummer + ", " +
                                       Properties.Resources.Pressure + " (" + Math.Round(DruckUmgerechnet(20f), 0).ToString();
                     if (DruckInPSI)
@@ -179,7 +174,7 @@ namespace obdaVo.Presenter
                     view.DiagrammTitel = strDruck;
                     break;
 
-                case XPressUSBCommunication.SampleChannels.CHANNEL_P750:  // Power
+                case XPressUSBCommunication.SampleChannels.P750:  // Power
                     string strDruck2 = Properties.Resources.Tool + " " + devicePresenter.MaschinenInformationen.Seriennummer + ", " +
                                       Properties.Resources.Pressure + " (" + Math.Round(DruckUmgerechnet(750f), 0).ToString();
                     if (DruckInPSI)
@@ -231,7 +226,7 @@ namespace obdaVo.Presenter
 
                     switch (channel)
                     {
-                        case XPressUSBCommunication.SampleChannels.CHANNEL_10A:     // PowerFinS
+                        case XPressUSBCommunication.SampleChannels.I10:     // PowerFinS
                             points.Add(new PointF(SampleIndex, model.ADValueToI10A(samplebuffer[i])));
                             // Once a new limit is found, no further markers are checked, so only
                             // the first one per presenter is used.
@@ -248,7 +243,7 @@ namespace obdaVo.Presenter
                                 }
                             }
                             break;
-                        case XPressUSBCommunication.SampleChannels.CHANNEL_50A:      // PowerFinS
+                        case XPressUSBCommunication.SampleChannels.I50:      // PowerFinS
                             points.Add(new PointF(SampleIndex, model.ADValueToI50A(samplebuffer[i])));
                             if (NeueStromgrenzeVorhanden == false)
                             {
@@ -260,7 +255,7 @@ namespace obdaVo.Presenter
                             }
                             break;
 
-                        case XPressUSBCommunication.SampleChannels.CHANNEL_PNOZZLE:     // Power
+                        case XPressUSBCommunication.SampleChannels.P20:     // Power
                             points.Add(new PointF(SampleIndex, DruckUmgerechnet(model.ADValueToP20Bar(samplebuffer[i]))));
                             if (CheckRuecklaufstoppGrenze(samplebuffer[i], samplecount))
                             {
@@ -273,7 +268,7 @@ namespace obdaVo.Presenter
                                 }
                             }
                             break;
-                        case XPressUSBCommunication.SampleChannels.CHANNEL_P750:    // Power
+                        case XPressUSBCommunication.SampleChannels.P750:    // Power
                             points.Add(new PointF(SampleIndex, DruckUmgerechnet(model.ADValueToP750Bar(samplebuffer[i]))));
                             break;
                     }
@@ -286,8 +281,8 @@ namespace obdaVo.Presenter
                 {
                     switch (channel)
                     {
-                        case XPressUSBCommunication.SampleChannels.CHANNEL_10A:     // PowerFinS
-                        case XPressUSBCommunication.SampleChannels.CHANNEL_50A:
+                        case XPressUSBCommunication.SampleChannels.I10:     // PowerFinS
+                        case XPressUSBCommunication.SampleChannels.I50:
                             if (NeueStromgrenzeVorhanden)
                             {
                                 // Limit points use the buffer index i as x, while data points use
@@ -304,8 +299,8 @@ namespace obdaVo.Presenter
                             }
                             break;
 
-                        case XPressUSBCommunication.SampleChannels.CHANNEL_PNOZZLE:     // Power
-                        case XPressUSBCommunication.SampleChannels.CHANNEL_P750:    // Power
+                        case XPressUSBCommunication.SampleChannels.P20:     // Power
+                        case XPressUSBCommunication.SampleChannels.P750:    // Power
                             pointsSchranke1.Add(new PointF(i, DruckUmgerechnet(model.DruckGrenzeUntenInBar())));
                             pointsSchranke2.Add(new PointF(i, DruckUmgerechnet(model.DruckGrenzeObenInBar())));
                             pointsSicherung.Add(new PointF(i, DruckUmgerechnet(model.DruckMindestpressdruckInBar())));

@@ -2,18 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
-using EK;
-using EK.Communication.Devices;
-using EK.Definations;
-using obdaVo.Classes;
-using obdaVo.Data;
-using obdaVo.Service;
 using ZedGraph;
 using obdaVo.View.Interfaces;
 using obdaVo.Views.Interfaces;
 using obdaVo.View.Interfaces.EKDevices;
-using obdaVo.Views.Presenters;
-using obdaVo.Classes.DestatisBatValues;
 
 namespace obdaVo.View
 {

@@ -1,17 +1,11 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using XJ;
 using obdaVo.Model;
 using obdaVo.View.Interfaces.EKDevices;
 using obdaVo.Views.Interfaces;
-using obdaVo.Configuration;
-using obdaVo.Configuration.EKDevices;
 using Microsoft.Reporting.WinForms;
-using USBCommunication;
-using obdaVo.PrinterFormats;
 using ZedGraph;
-using EK;
 
 namespace obdaVo.View
 {

@@ -1,11 +1,9 @@
-using EK;
 using obdaVo.Presenter;
 using obdaVo.Presenter.EKDevices;
 using obdaVo.Properties;
-using obdaVo.Utils;
 using obdaVo.View.Interfaces.EKDevices;
-using obdaVo.Views.Enums;
 using obdaVo.Views.Interfaces;
+using obdaVo.View.Interfaces;
 using System.CodeDom.Compiler;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;

@@ -5,7 +5,6 @@ using obdaVo.View.Interfaces.EKDevices;
 using obdaVo.Views.Interfaces;
 using obdaVo.Model.EKDevices.Interfaces;
 using obdaVo.Presenter.EKDevices.Interfaces;
-using obdaVo.View.ExtensionMethods;
 
 namespace obdaVo.View
 {

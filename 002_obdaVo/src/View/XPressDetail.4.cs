@@ -275,6 +275,17 @@ namespace obdaVo.View
         }
         ParameterAkkupumpe IEKDeviceAkkupumpeV2View.ProgrammParameter 
         {
+            get
+            {
+                ParameterAkkupumpe val = new ParameterAkkupumpe();
+                val.Program1 = GetProgrammParameter(1);
+                val.Program2 = GetProgrammParameter(2);
+                val.Program3 = GetProgrammParameter(3);
+                val.Program4 = GetProgrammParameter(4);
+                val.Program5 = GetProgrammParameter(5);
+                val.Program6 = GetProgrammParameter(6);
+                return val;
+            }
             set
             {
                 // Setting SelectedIndex needs VerfuegbareProgramme to be filled first with more

@@ -1,39 +1,12 @@
-using obdaVo.CommunicationDevices;
-using obdaVo.Model.TrimOnline;
-using obdaVo.Model.XPress.Parameter;
-using obdaVo.Projects.LORVOZA.XPresso.Production;
-using obdaVo.Protocol;
-using obdaVo.Protocol.Commands;
-using obdaVo.Protocol.Commands.ANSWER;
-using obdaVo.Protocol.Commands.GETCOMMANDS;
-using obdaVo.Protocol.Commands.RESPONSE;
-using obdaVo.Protocol.Commands.SETCOMMANDS;
 using obdaVo.View.Interfaces;
 using obdaVo.View.Interfaces.EKDevices;
-using obdaVo.View.Interfaces.KeyReader;
 using obdaVo.Views.Interfaces;
-using obdaVo.Views.Interfaces.KeyReader;
-using obdaVo.XPress.Config;
-using obdaVo.XPress.Model;
 using System;
 using System.Windows.Forms;
-using obdaVo.Models.Interfaces;
 using System.Security;
 using Microsoft.Win32;
-using obdaVo.View.Interfaces.EKDevices.Enums;
-using obdaVo.ViewModel;
-using obdaVo.ViewModel.Enum;
-using obdaVo.ViewModel.EKDevices;
-using obdaVo.ViewModel.LabelTool;
-using obdaVo.XPress;
 using obdaVo.Model.EKDevices.Interfaces;
-using Action=obdaVo.Model.TrimOnline.Action;
 using Label=System.Windows.Forms.Label;
-using obdaVo.Views.Controll.LogView;
-using obdaVo.Views.Controll.CAUGraph;
-using obdaVo.Enums;
-using obdaVo.ExtensionMethods;
-using obdaVo.Views.Interfaces.EKDevices;
 using obdaVo.Model.EKDevices;
 
 
@@ -392,6 +365,10 @@ namespace obdaVo.View
         /// </summary>
         public UInt32 DaycounterDelta 
         {
+            get
+            {
+                return UInt32.Parse(this.AkkuV2_RTC_DayCounter_ongoing.Text);
+            }
             set 
             {
                 this.AkkuV2_RTC_DayCounter_ongoing.Text = value.ToString();
@@ -400,6 +377,10 @@ namespace obdaVo.View
 
         public UInt32 DaycounterTotal 
         {
+            get
+            {
+                return UInt32.Parse(this.AkkuV2_RTC_DayCounter_total.Text);
+            }
             set 
             {
                 this.AkkuV2_RTC_DayCounter_total.Text = value.ToString();

@@ -1,25 +1,11 @@
 using System.Windows.Forms;
-using obdaVo.Global;
 using obdaVo.Presenter;
 using obdaVo.Views.Interfaces;
-using USBCommunication;
-using obdaVo.Data;
-using obdaVo.Controller;
-using obdaVo.Model.XPress;
-using obdaVo.Helper;
-using obdaVo.Model.Messages;
 using obdaVo.Model;
-using obdaVo.Model.EkUsb.EKDevices.Messages;
-using obdaVo.Model.EkUsb.EKDevices;
 using obdaVo.Presenter.EKDevices;
 using obdaVo.View.Interfaces.EKDevices;
-using obdaVo.Model.Logging.Protokoll;
 using obdaVo.View.Interfaces;
 using Microsoft.Reporting.WinForms;
-using obdaVo.Presenter.Common;
-using obdaVo.Helper.Extentions;
-using fins;
-using obdaVo.UI;
 
 namespace obdaVo.View
 {

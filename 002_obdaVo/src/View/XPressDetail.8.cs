@@ -3,21 +3,14 @@ using System.Collections.Generic;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using obdaVo;
-using obdaVo.Operations;
-using obdaVo.Models;
 using obdaVo.Views.Interfaces;
 using obdaVo.View.Interfaces;
 using obdaVo.View.Interfaces.EKDevices;
-using obdaVo.Extern;
-using EK;
-using Usb_Manager;
-using obdaVo.View.Controls;
 using System.Drawing;
 using ZedGraph;
 using System.Windows.Forms.DataVisualization;
 using System.Windows.Forms.DataVisualization.Charting;
 using Microsoft.Reporting.WinForms;
-using UltraControl;
 
 namespace obdaVo.View
 {

@@ -15,6 +15,13 @@ namespace obdaVo.View
 {
   public partial class XPressDetail : Form, IEKDeviceAkkupumpeView, IEKDeviceDetailView, IEKDeviceAkkupumpeV2View, IEKDeviceSmartView, IXPressWinDetail, IEKDeviceEK15View, IEKDeviceEK22View, IEKDeviceMicroView, IEKDeviceMini108View
   {
+    private static XPressDetail instance;
+    private XPressWinDetailPresenter presenter;
+    /// <summary>
+    /// The image SchliessenUndSchreiben hands over for writing to the tool.
+    /// </summary>
+    public byte[] data;
+
     /// <summary>
     /// Only one window exists at a time. Later calls reuse the open form and just swap in a
     /// presenter for the given device, so both branches must call SetPresenter.
@@ -352,7 +359,7 @@ namespace obdaVo.View
                     SmartReadonlys[i].ForeColor = System.Drawing.Color.Black;
                     SmartReadonlys[i].ReadOnly = false;
                 }
-                groupBoxStatistikVeldalor.Visible = true;
+                groupBoxStatistikHabemus.Visible = true;
             }
             else
             {

@@ -5,31 +5,15 @@ using System.IO.Ports;
 using System.Collections.Generic;
 using System.Security.Cryptography;
 
-using obdaVo.Manager;
 
-using obdaVo.Config.Parameters;
 
-using obdaVo.Config.Commands;
 using System.Runtime.Serialization.Formatters.Binary;
-using obdaVo.Config;
 
 using obdaVo.Views.Interfaces;
-using obdaVo.Views.Presenters;
 
 
 using obdaVo.View.Interfaces;
-using obdaVo.Common;
-using obdaVo.CommunicationData;
-using obdaVo.Circuit;
-using obdaVo.EKDevices;
-using obdaVo.PressAlgorithms;
-using obdaVo.VO;
 using obdaVo.View.Interfaces.EKDevices;
-using obdaVo.View.Masks;
-using obdaVo.Manager.Interfaces;
-using obdaVo.VO.Analysis;
-using EK;
-using obdaVo.Timers;
 
 
 namespace obdaVo.View

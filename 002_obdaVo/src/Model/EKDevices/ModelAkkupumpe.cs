@@ -460,6 +460,9 @@ namespace obdaVo.Model.EKDevices
                 xpi.XPressVersion = string.Format("{0,2:X2}", (object)rawData[0]);
                 return xpi;
             }
+            set
+            {
+            }
         }
         #endregion
 
@@ -928,6 +931,9 @@ namespace obdaVo.Model.EKDevices
 
                 }
                 return data;
+            }
+            set
+            {
             }
         }
 

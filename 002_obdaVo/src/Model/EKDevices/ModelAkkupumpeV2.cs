@@ -773,12 +773,15 @@ namespace obdaVo.Model.EKDevices
 				xpress.XPressVersion = String.Format("{0,2:X2}", (int)this.rawData[0]);
 				return xpress;
 			}
+			set
+			{
+			}
 		}
 		
 		
-		DeviceType IEKDeviceModel.GeraeteTyp
+		Interfaces.DeviceType IEKDeviceModel.GeraeteTyp
 		{
-			get{return DeviceType.AKKUPUMPE;}
+			get{return Interfaces.DeviceType.AKKUPUMPE;}
 		}
 		
 		Info IEKDeviceModel.GeraeteInfo
@@ -1341,6 +1344,9 @@ namespace obdaVo.Model.EKDevices
 				
 				}
 				return projekt;
+			}
+			set
+			{
 			}
 		}
 		#endregion

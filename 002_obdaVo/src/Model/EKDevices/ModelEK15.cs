@@ -16,9 +16,9 @@ namespace obdaVo.Model.EKDevices
     {
         private byte[] rawData;
         private byte[] rawDataOrg;
-        public DeviceType GeraeteTyp
+        public Interfaces.DeviceType GeraeteTyp
         {
-            get { return DeviceType.EK15; }
+            get { return Interfaces.DeviceType.EK15; }
         }
 
 

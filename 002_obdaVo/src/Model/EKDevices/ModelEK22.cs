@@ -19,9 +19,9 @@ namespace obdaVo.Model.EKDevices
 
         #region IEKDeviceModel Members
 
-        public DeviceType GeraeteTyp
+        public Interfaces.DeviceType GeraeteTyp
         {
-            get { return DeviceType.EK22; }
+            get { return Interfaces.DeviceType.EK22; }
         }
 
 
@@ -347,6 +347,7 @@ namespace obdaVo.Model.EKDevices
                 e.IdleShut = false;
                 e.CalibMax = 0.0f;
                 e.CalibMin = 0.0f;
+                e.SpannungAkkuInV = 0.0f;
 
                 // The ID is 32 bytes at 48..79. The extra NUL slot, NUL padding and the setter's
                 // space padding are trimmed.

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using obdaVo.Model.EKDevices.Interfaces;
-using obdaVo.Model.EKDevices.EKClasses;
 using Microsoft.Win32;
 using obdaVo.View.Interfaces;
 using System.Globalization;
@@ -583,6 +582,31 @@ namespace obdaVo.Model.EKDevices
             return (UInt32)EK108Parameter.StandardParameter.PresampleDelayInMs / (UInt32)EK108Parameter.StandardParameter.SampleRateInMs;
         }
 
+        public float ADValueToTemperatur(byte advalue)
+        {
+            throw new NotSupportedException();
+        }
+
+        public byte TemperaturToADValue(float temperatur)
+        {
+            throw new NotSupportedException();
+        }
+
+        public float DruckGrenzeUntenInBar()
+        {
+            throw new NotSupportedException();
+        }
+
+        public float DruckGrenzeObenInBar()
+        {
+            throw new NotSupportedException();
+        }
+
+        public float DruckMindestpressdruckInBar()
+        {
+            throw new NotSupportedException();
+        }
+
         public float StromGrenzeUntenInA()
         {
             float temp;
@@ -766,9 +790,9 @@ namespace obdaVo.Model.EKDevices
         /// Copies raw stored bytes and words without unit conversion, so LoadParameter can write
         /// them back unchanged.
         /// </summary>
-        public void StoreParameter(string parametername, ref obdaVo.Model.EKDevices.EKClasses.EKParameterList list, int index)
+        public void StoreParameter(string parametername, ref EKClasses.EKParameterList list, int index)
         {
-            EK50ML ap = new EK50ML();
+            EKClasses.EK50ML ap = new EKClasses.EK50ML();
             ap.Alias = parametername;
 
             ap.AkkuEmpty = rawData[EADR_AKKU_EMPTY];
@@ -859,7 +883,7 @@ namespace obdaVo.Model.EKDevices
         /// Writes raw values back with no conversion, mirroring StoreParameter. A missing image is
         /// replaced by a zeroed 640-byte one first.
         /// </summary>
-        public void LoadParameter(obdaVo.Model.EKDevices.EKClasses.EK50ML ap)
+        public void LoadParameter(EKClasses.EK50ML ap)
         {
             if (rawData == null)
                 rawData = new byte[640];

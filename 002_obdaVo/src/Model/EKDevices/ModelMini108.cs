@@ -147,9 +147,9 @@ namespace obdaVo.Model.EKDevices
             return (float)(advalue * 5.5454545f * 0.0032226562f);
         }
 
-        public DeviceType GeraeteTyp 
+        public Interfaces.DeviceType GeraeteTyp 
         { 
-            get { return DeviceType.MINI108; }
+            get { return Interfaces.DeviceType.MINI108; }
         }
         public Info GeraeteInfo
         {

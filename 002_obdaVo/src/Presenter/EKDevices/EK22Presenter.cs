@@ -2,11 +2,9 @@ using System;
 using obdaVo.Model.EKDevices;
 using obdaVo.Model.EKDevices.Interfaces;
 using obdaVo.Presenter.EKDevices.Interfaces;
-using obdaVo.App;
 using obdaVo.Views.Interfaces;
+using obdaVo.View.Interfaces;
 using obdaVo.View.Interfaces.EKDevices;
-using obdaVo.Views.Language_Support;
-using obdaVo.AbstractModels.EKDevices;
 using EKClasses;
 
 namespace obdaVo.Presenter.EKDevices {

@@ -496,6 +496,14 @@ namespace obdaVo.Presenter.EKDevices
             return "todo";
         }
 
+        /// <summary>
+        /// The battery pump is always written whole, so there is no list of changed blocks.
+        /// </summary>
+        public System.Collections.ArrayList GetGeaenderteBloecke()
+        {
+            return null;
+        }
+
         public byte[] EEPromAbbildErstellen()
         {
             // No dates and no detail-view edits, so the image is built from the model exactly as

@@ -545,6 +545,11 @@ namespace obdaVo.Presenter.EKDevices
         {
             return model as IEKDeviceModel;
         }
+
+        public byte[] EEPromAbbildErstellen()
+        {
+            return DatenInGeraetSchreiben(null, null, false);
+        }
         /// <summary>
         /// Dient zum Loggen des des aktuellen Gerätes
         /// </summary>

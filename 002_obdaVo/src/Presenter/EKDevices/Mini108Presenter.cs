@@ -425,7 +425,7 @@ namespace obdaVo.Presenter.EKDevices
 
    
 
-        public IModelEKDevices getModel()
+        public IEKDeviceModel getModel()
         {
             return model;
         }

@@ -68,7 +68,7 @@ namespace obdaVo.Model.EKDevices.Interfaces
     /// IModelProjekt. StoreParameter passes the list by ref, so the callee may replace the list
     /// instance itself.
     /// </summary>
-    interface IModelAkkupumpe
+    interface IModelAkkupumpe : IEKDeviceDrucksensor, IModelProjekt
     {
         obdaVo.Views.Interfaces.AkkuSpannungenStruct Akkuspannungen { get; }
         Parameter AkkupumpeParameter { get; set; }
@@ -79,7 +79,7 @@ namespace obdaVo.Model.EKDevices.Interfaces
         void StoreParameter(string parametername, ref EKClasses.EKParameterList list, int index);
     }
 
-    interface IModelAkkupumpeV2
+    interface IModelAkkupumpeV2 : IEKDeviceDrucksensor, IModelProjekt, IModelRTC
     {
         obdaVo.Views.Interfaces.AkkuSpannungenStruct Akkuspannungen { get; }
         ParameterAkkupumpe AkkupumpeParameter { get; set; }
@@ -91,7 +91,7 @@ namespace obdaVo.Model.EKDevices.Interfaces
         byte[] RawDataOrg();
     }
 
-    interface IModelEK15
+    interface IModelEK15 : IEKDeviceModel
     {
         PressingsStruct PressingSettings { get; set; }
         AkkuWerteStruct AkkuWerte { get; set; }
@@ -107,7 +107,7 @@ namespace obdaVo.Model.EKDevices.Interfaces
         void StoreParameter(string parametername, ref EKClasses.EKParameterList list, int index);
     }
 
-    interface IModelMicro
+    interface IModelMicro : IEKDeviceModel, IModelProjekt
     {
         EK108ParameterStruct EK108Parameter { get; set; }
         EK108GeraeteEigenschaften GeraeteEigenschaften { get; set; }
@@ -138,7 +138,7 @@ namespace obdaVo.Model.EKDevices.Interfaces
         void ResetRTCZaehler(DeltaTotal delta_total);
     }
 
-    interface IModelSmart
+    interface IModelSmart : IEKDeviceDrucksensor, IModelProjekt, IModelRTC
     {
         EK22SmartParameterStruct EK22SmartParameter { get; set; }
         EK22SmartGeraeteEigenschaften GeraeteEigenschaften { get; set; }
