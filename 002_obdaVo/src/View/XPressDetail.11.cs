@@ -411,7 +411,7 @@ namespace obdaVo.View
             this.label566.Name = "label566";
             this.gb_AkkuV2_PressenStrom_Programm2.Controls.Add(this.label662);
             this.gb_AkkuV2_PressenStrom_Programm2.Controls.Add(this.label667);
-            this.gb_AkkuV2_PressenStrom_Programm2.Controls.Add(this.gb_AkkuV2_Stanzen_Programm2);
+            this.AkkuV2_Tab_Prog2.Controls.Add(this.gb_AkkuV2_Stanzen_Programm2);
             this.gb_AkkuV2_PressenStrom_Programm2.Controls.Add(this.label668);
             this.gb_AkkuV2_PressenStrom_Programm2.Controls.Add(this.label671);
             this.gb_AkkuV2_PressenStrom_Programm2.Controls.Add(this.AkkuV2_PressenStrom_EingestellterDruck_Prog2);

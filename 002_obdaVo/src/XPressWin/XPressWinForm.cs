@@ -74,9 +74,9 @@ namespace obdaVo.XPressWin
                 {
                     this.Controls.Remove(this.MainMenuStrip);
                 }
-                this.MainMenuStrip = value;
                 if (value != null)
                 {
+                    this.MainMenuStrip = value;
                     this.Controls.Add(value);
                 }
             }
