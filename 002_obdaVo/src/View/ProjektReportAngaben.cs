@@ -39,7 +39,24 @@ namespace obdaVo.View
             {
                 this.Text = "Projektreport";
                 this.btnOK.Text = devicePresenter.ProjektAktiv() ? "Projekt beenden und Report erstellen" : "Report erstellen";
-                this.btnOK.Click += presenter.ReportErstellen_Click;
+                this.btnOK.Click += ReportErstellen;
+            }
+        }
+
+        /// <summary>
+        /// The report is written before the presenter opens it. Where no program can open a PDF
+        /// (Mono on Linux), that is said, and the dialog still ends with OK as the report is made.
+        /// </summary>
+        private void ReportErstellen(object sender, System.EventArgs e)
+        {
+            try
+            {
+                presenter.ReportErstellen_Click(sender, e);
+            }
+            catch (System.ComponentModel.Win32Exception ex)
+            {
+                MessageBox.Show(ex.Message, Properties.Resources.Error);
+                this.DialogResult = DialogResult.OK;
             }
         }
 
