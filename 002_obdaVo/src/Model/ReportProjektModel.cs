@@ -194,7 +194,7 @@ namespace obdaVo.Model
         {
             get 
             {
-                PressValue[] DruckWerte = letzten100DruckWerte;
+                PressValue[] DruckWerte = (PressValue[])letzten100DruckWerte.Clone();
                 if (DruckInPSI)
                 {
                     for (int i = 0; i < DruckWerte.Length;i++ )

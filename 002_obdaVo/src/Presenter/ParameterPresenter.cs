@@ -16,7 +16,7 @@ namespace obdaVo.Presenter
 
             this.paramList = paraList;
             // This records that there was no list to start with, before a new one replaces the
-            // null. Plain Save then refuses and asks for Save As.
+            // null. Plain Save then refuses and asks for Save As until a file has been saved.
             if (this.paramList == null) neueParameterDateiErzeugen = true;
             this.view = view;
 
@@ -296,7 +296,7 @@ namespace obdaVo.Presenter
         public void ParameterDateiSpeichern(Object sender, EventArgs e)
         {
             // Plain Save only writes to the file remembered from an earlier successful save. It
-            // refuses when the list was started without one.
+            // refuses when the list was started without one and nothing has been saved since.
             if (Properties.Settings.Default.ParameterFile == null || neueParameterDateiErzeugen == true)
             {
                 System.Windows.Forms.MessageBox.Show("Keine Zieldatei gewählt. Bitte speichern unter wählen");
@@ -529,6 +529,7 @@ namespace obdaVo.Presenter
                 Properties.Settings.Default.ParameterFile = filename;
                 Properties.Settings.Default.Save();
                 ParameterGeandert = false;
+                neueParameterDateiErzeugen = false;
             }
             return retVal;
 
@@ -556,7 +557,7 @@ namespace obdaVo.Presenter
         private ToolStripMenuItem pasteToolStripMenuItem;
         private ToolStripMenuItem loeschenToolStripMenuItem;
         /// <summary>
-        /// True when the presenter was created without a parameter list.
+        /// True when the presenter was created without a parameter list, until a save succeeds.
         /// </summary>
         private bool neueParameterDateiErzeugen;
 

@@ -166,6 +166,8 @@ namespace obdaVo.Presenter
 
             view.RTCTimeFormat12h = obdaVo.Properties.Settings.Default.UhrzeitFormat12h;
             view.SetLayoutRTC(false, lizenz);
+            // The buttons of this licence level from the start, not only after the first poll.
+            SetupConnectedButtons(lizenz, false);
 
             SetupStatusBar();
         }
@@ -267,6 +269,9 @@ namespace obdaVo.Presenter
                         break;
                     case GeraeteKlassen.AkkupumpeV2:
                         statusBarInfo.VerbundenMit = Properties.Resources.DeviceTypeAkkupumpeV2;
+                        break;
+                    case GeraeteKlassen.Mini108:
+                        statusBarInfo.VerbundenMit = "Mini108";
                         break;
                 }
 
@@ -1508,9 +1513,13 @@ namespace obdaVo.Presenter
                     {
                         dtNoBuffer = new DateTime(0);
                         view.ConnectBar = view.ConnectBar + 5;
+                        bool warVerbunden = connected;
                         connected = false;
                         view.Connected = false;
                         SetupConnectedButtons(lizenz, false);
+                        // The status bar says offline once the tool is gone.
+                        if (warVerbunden)
+                            SetupStatusBar();
 
                         // After 20 ticks without status (about 2 s at 100 ms) while a class other
                         // than akkupumpe is expected, the adapter is set back to akkupumpe.

@@ -219,7 +219,8 @@ namespace obdaVo.Presenter
 
                 List<PointF> points = new List<PointF>();
 
-                for (Int32 i = oldSampleCount; i < samplecount; i++)
+                // The stream's closing 0 is its end mark, not a sample, and is not plotted.
+                for (Int32 i = oldSampleCount; i < samplecount && samplebuffer[i] != 0; i++)
                 {
                     SampleIndex++;
                     obdaVo.Presenter.EKDevices.Interfaces.GeraeteKlassen gtype = devicePresenter.GerateTyp();

@@ -52,6 +52,8 @@ namespace obdaVo.XPressWin
             sID.KeyPress += new KeyPressEventHandler(presenter.sID_KeyPress);
             autoSNBox.CheckedChanged += new EventHandler(presenter.AutoSNBox_CheckedChanged);
             portList.SelectedIndexChanged += new EventHandler(presenter.PortList_SelectedIndexChanged);
+            // The presenter chose the filter before the handler was attached.
+            presenter.paraFilter_SelectedIndexChanged(paraFilter, EventArgs.Empty);
         }
 
         #region IXPressWin
