@@ -150,9 +150,9 @@ namespace XPressUSBCommunication
 						length = 128;
 						break;
 					case 8:
-					case 10:
 						length = 640;
 						break;
+					case 10:
 					case 11:
 						length = 768;
 						break;

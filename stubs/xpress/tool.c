@@ -44,8 +44,8 @@ int tool_image_size(int type)
 	case TOOL_EK22:
 		return 128;
 	case TOOL_AKKUPUMPE:
-	case TOOL_MICRO:
 		return 640;
+	case TOOL_MICRO:
 	case TOOL_MINI108:
 		return 768;
 	case TOOL_SMART:

@@ -347,7 +347,7 @@ namespace obdaVo.View
                 res.LowValCounter = (short)EK22_LowGap.Value;
                 res.PresampleDelayInMs = (short)EK22_Presample.Value;
                 res.PressLimit = Convert.ToBoolean(EK22_PressLimit.Value);
-                res.SampleRateInMs = (byte)EK22_SampleDelay.Value;
+                res.SampleRateInMs = (float)EK22_SampleDelay.Value;
                 res.ZeroValCounter = (byte)EK22_ZeroGap.Value;
                 // The device stores the type 1-based and the combo is 0-based, e.g. index 0 is
                 // sent as 1 and index 2 as 3.

@@ -417,9 +417,9 @@ namespace obdaVo.Model.EKDevices
         }
         public ushort UToADValue10Bit(float voltage)
         {
-            // Truncates instead of rounding. 12.0 V gives 12 / 0.017871 = 671.4, which becomes
-            // 671, and that reads back as 11.99 V.
-            return (ushort)(voltage / 5.5454545f / 0.0032226562f);
+            // Rounds to the nearest AD step, so a voltage read through ADValueToU returns to the
+            // same AD value.
+            return (ushort)Math.Round(voltage / 5.5454545f / 0.0032226562f);
         }
         public byte I50AToADValue(decimal i50A)
         {
@@ -622,7 +622,7 @@ namespace obdaVo.Model.EKDevices
             // ResistanceNTCToTemperature, so both directions match. At 0 °C the result is about 28
             // 737 Ω. Resistance falls as temperature rises, so the maximum-temperature limit is
             // the smallest resistance.
-            return (UInt16)(10000.0 * Math.Exp((double)(3435f * ((1f / (temperature + 273f)) - 1f / (25f + 273f)))));
+            return (UInt16)Math.Round(10000.0 * Math.Exp((double)(3435f * ((1f / (temperature + 273f)) - 1f / (25f + 273f)))));
         }
         /// <summary>
         /// Cold limits need 32 bits. Below roughly −16 °C the resistance passes 65 535 (−20 °C
@@ -630,7 +630,7 @@ namespace obdaVo.Model.EKDevices
         /// </summary>
         private UInt32 TemperaturBatteryToResistance32Bit(float temperature)
         {
-            return (UInt32)(10000.0 * Math.Exp((double)(3435f * ((1f / (temperature + 273f)) - 1f / (25f + 273f)))));
+            return (UInt32)Math.Round(10000.0 * Math.Exp((double)(3435f * ((1f / (temperature + 273f)) - 1f / (25f + 273f)))));
         }
 
         public Mini108GeraeteEigenschaften GeraeteEigenschaften

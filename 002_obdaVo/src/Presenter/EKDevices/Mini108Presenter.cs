@@ -242,7 +242,7 @@ namespace obdaVo.Presenter.EKDevices
 
         public byte[] EEPromAbbildErstellen()
         {
-            throw new NotImplementedException();
+            return DatenInGeraetSchreiben(null, null, false);
         }
 
         public bool PressungsZaehlerZureucksetzen(bool deltaZaehler, bool totalZaehler)
