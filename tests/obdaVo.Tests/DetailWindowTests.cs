@@ -126,6 +126,8 @@ namespace obdaVo.Tests
             Assert.InRange(info.WartungsDatum, before, DateTime.Now);
             Assert.Equal(ToolImage.Total, info.AnzahlPressungenTotal);
             Assert.Equal(ToolImage.MaxPress, info.ServiceIntervall);
+            if (type == GeraeteKlassen.EK22)
+                Assert.Equal(new byte[] { 204, 20 }, new[] { data[45], data[46] });    // calibration kept
         }
 
         [Theory]

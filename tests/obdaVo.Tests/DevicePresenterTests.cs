@@ -100,6 +100,7 @@ namespace obdaVo.Tests
                     if (type == GeraeteKlassen.EK22)
                     {
                         m[126] = 3;                   // < 96: EK22
+                        m[45] = 204; m[46] = 20;      // calibration 8 A, 0.8 A
                     }
                     else
                     {
@@ -205,6 +206,12 @@ namespace obdaVo.Tests
         public void Model_DecodesImage_AndWritesItBackUnchanged(GeraeteKlassen type)
         {
             byte[] image = ToolImage.Build(type);
+            if (type == GeraeteKlassen.AkkupumpeV2)
+            {
+                image[745] = 1;                        // program 6: pressing, PMax 750 bar, statistics
+                image[751] = 898 >> 8; image[752] = 898 & 0xff;
+                image[757] = 1;
+            }
             byte[] read = (byte[])image.Clone();
 
             IEKDevicePresenter presenter = ToolImage.Presenter(image);
@@ -214,6 +221,8 @@ namespace obdaVo.Tests
             Assert.Equal(ToolImage.Serial, info.Seriennummer);
             Assert.Equal(ToolImage.Total, info.AnzahlPressungenTotal);
             Assert.Equal(ToolImage.MaxPress, info.ServiceIntervall);
+            if (type == GeraeteKlassen.AkkupumpeV2)
+                Assert.Equal(750f, info.MindestDruckInBar);                 // from program 6
             Assert.Equal(ToolImage.Delta, presenter.StatistikDatenDelta.PressungDaten.Press);
             Assert.Equal(new DateTime(2021, 3, 15, 10, 42, 0), presenter.getModel().HerstellWartungsZeit.MaintDate);
             Assert.Equal(read, presenter.DatenInGeraetSchreiben(null, null, false));

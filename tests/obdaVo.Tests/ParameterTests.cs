@@ -82,12 +82,14 @@ namespace obdaVo.Tests
             }
         }
 
-        [Fact]
-        public void WriteParameter_WritesTheSetAndTheNextSerialNumber_AndLogsIt()
+        [Theory]
+        [InlineData("Smart", "HE.1003", 48, 135, 153, "EK22Smart")]                         // LowerLimit
+        [InlineData("EK15", "HE.1001", 32, 9, 25, "EK15")]                                  // Time1
+        public void WriteParameter_WritesTheSetAndTheNextSerialNumber_AndLogsIt(string tool, string alias, int serialOffset, int offset, byte value, string type)
         {
             using (new SavedSettings())
             using (new Modal(DialogResult.OK))
-            using (DeviceStandIn pg2 = DeviceStandIn.StartPG2("Smart"))
+            using (DeviceStandIn pg2 = DeviceStandIn.StartPG2(tool))
             using (var hid = new HIDCommunication())
             using (var win = new XPressWinForm(null))
             {
@@ -96,19 +98,19 @@ namespace obdaVo.Tests
                 try
                 {
                     ListBox list = Field<ListBox>(win, "paraList");
-                    Assert.Equal(new[] { "HE.1003" }, list.Items.Cast<EK>().Select(ek => ek.Alias));   // the Smart's sets
+                    Assert.Equal(new[] { alias }, list.Items.Cast<EK>().Select(ek => ek.Alias));       // the tool's sets
                     Properties.Settings.Default.SN = 5000;
                     Field<CheckBox>(win, "autoSNBox").Checked = true;
                     list.SelectedIndex = 0;
 
                     presenter.btnSchreibeParameter_Click(win, EventArgs.Empty);
 
-                    byte[] tool = pg2.Memory;
-                    Assert.Equal("5000", Encoding.ASCII.GetString(tool, 48, 32).Trim('\0', ' '));
-                    Assert.Equal(153, tool[134] << 8 | tool[135]);                              // LowerLimit of HE.1003
+                    byte[] memory = pg2.Memory;
+                    Assert.Equal("5000", Encoding.ASCII.GetString(memory, serialOffset, 32).Trim('\0', ' '));
+                    Assert.Equal(value, memory[offset]);
                     Assert.Equal(5001, Properties.Settings.Default.SN);
                     Assert.Equal(5001, Field<NumericUpDown>(win, "numAutoSN").Value);
-                    Assert.Matches(@"^\d\d\.\d\d\.\d{4} [\d:]{8};W;5000;EK22Smart;HE\.1003;", File.ReadAllLines(log).Last());
+                    Assert.Matches(@"^\d\d\.\d\d\.\d{4} [\d:]{8};W;5000;" + type + ";" + alias + ";", File.ReadAllLines(log).Last());
                 }
                 finally
                 {
@@ -170,7 +172,7 @@ namespace obdaVo.Tests
 
         /// <summary>
         /// The presenter as the Lizenz2 start leaves it (example file loaded, log file), the filter
-        /// on all devices; then the adapter is handed over and one poll reads the tool.
+        /// on all devices; then the adapter is handed over and a poll reads the tool.
         /// </summary>
         private static XPressWinPresenter Connect(XPressWinForm win, HIDCommunication hid, DeviceStandIn pg2, string log)
         {
@@ -184,7 +186,8 @@ namespace obdaVo.Tests
             string errmsg;
             Assert.True(hid.Init(0, pg2.DevicePath, out errmsg), errmsg);
             presenter.SetupPGA1(hid);
-            Method(presenter, "connectTimer_Tick").Invoke(presenter, new object[] { null, EventArgs.Empty });
+            for (int i = 0; i < 2 && !Field<bool>(presenter, "connected"); i++)           // an EK15 on the second poll
+                Method(presenter, "connectTimer_Tick").Invoke(presenter, new object[] { null, EventArgs.Empty });
             Assert.True(Field<bool>(presenter, "connected"));
             return presenter;
         }

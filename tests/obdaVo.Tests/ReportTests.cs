@@ -64,25 +64,39 @@ namespace obdaVo.Tests
         public void ProjectReport_PdfHoldsTheToolsProjectAndTheDialogEndsWithOk()
         {
             IEKDevicePresenter tool = Presenter(SmartImage("SN 815", 120, 20, "Bruecke Nord", 7, 0));
-            using (var dlg = new ProjektDlg(tool, OutputFolder))
-            using (new Modal(DialogResult.OK))
+            // A time zone where it is now 15:xx, which a 12-hour clock would give as 03.
+            string tz = Environment.GetEnvironmentVariable("TZ");
+            int offset = (15 - DateTime.UtcNow.Hour + 36) % 24 - 12;
+            Environment.SetEnvironmentVariable("TZ", "Etc/GMT" + (offset > 0 ? "-" : "+") + Math.Abs(offset));
+            TimeZoneInfo.ClearCachedData();
+            try
             {
-                Assert.Equal("Bruecke Nord", dlg.ProjektAngaben.Projekt);
-                string pdf = Pdf(dlg.ProjektAngaben.Dateiname);
-                try
+                using (var dlg = new ProjektDlg(tool, OutputFolder))
+                using (new Modal(DialogResult.OK))
                 {
-                    Method(dlg, "ReportErstellen").Invoke(dlg, new object[] { dlg, EventArgs.Empty });
+                    Assert.Matches(@"^SN 815_\d{6}_1[56]\d{4}$", dlg.ProjektAngaben.Dateiname);
+                    Assert.Equal("Bruecke Nord", dlg.ProjektAngaben.Projekt);
+                    string pdf = Pdf(dlg.ProjektAngaben.Dateiname);
+                    try
+                    {
+                        Method(dlg, "ReportErstellen").Invoke(dlg, new object[] { dlg, EventArgs.Empty });
 
-                    Assert.Equal(DialogResult.OK, dlg.DialogResult);
-                    string text = File.ReadAllText(pdf, Encoding.ASCII);
-                    Assert.Contains("(AllgemeineAngaben.Projekt: Bruecke Nord)", text);
-                    Assert.Contains("(MaschinenInformationen.Seriennummer: SN 815)", text);
-                    Assert.Contains("(Auswertung.AnzahlPressungen: 7)", text);
+                        Assert.Equal(DialogResult.OK, dlg.DialogResult);
+                        string text = File.ReadAllText(pdf, Encoding.ASCII);
+                        Assert.Contains("(AllgemeineAngaben.Projekt: Bruecke Nord)", text);
+                        Assert.Contains("(MaschinenInformationen.Seriennummer: SN 815)", text);
+                        Assert.Contains("(Auswertung.AnzahlPressungen: 7)", text);
+                    }
+                    finally
+                    {
+                        File.Delete(pdf);
+                    }
                 }
-                finally
-                {
-                    File.Delete(pdf);
-                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("TZ", tz);
+                TimeZoneInfo.ClearCachedData();
             }
         }
 

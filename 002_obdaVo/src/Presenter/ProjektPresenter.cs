@@ -44,7 +44,7 @@ namespace obdaVo.Presenter
       // The serial number loses trailing NUL and space padding and gets the date and time
       // appended. Serial "AB12\0\0" becomes "AB12_", then six date digits, "_" and six time
       // digits.
-      ProjektAngaben.Dateiname = devicePresenter.MaschinenInformationen.Seriennummer.TrimEnd('\0', ' ') + "_" + DateTime.Now.ToString("ddMMyy") + "_" + DateTime.Now.ToString("hhmmss");
+      ProjektAngaben.Dateiname = devicePresenter.MaschinenInformationen.Seriennummer.TrimEnd('\0', ' ') + "_" + DateTime.Now.ToString("ddMMyy") + "_" + DateTime.Now.ToString("HHmmss");
       // Setzen des Bemerkung Fix Textes:
       string Tmp = Properties.Resources.BemerkungProjektFixKeine;
       if (devicePresenter.ProjektDaten != null)

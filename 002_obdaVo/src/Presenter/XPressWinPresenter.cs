@@ -698,6 +698,13 @@ namespace obdaVo.Presenter
                                 lstParaList.Add(ekparamlist.EKDevices[iIndex]);
                             }
                         }
+                        else if (deviceClass == XPressUSBCommunication.DeviceClasses.EK15)
+                        {
+                            if (ekparamlist.EKDevices[iIndex].DevType == EKClasses.DeviceType.EK15)
+                            {
+                                lstParaList.Add(ekparamlist.EKDevices[iIndex]);
+                            }
+                        }
                         else if (deviceClass == XPressUSBCommunication.DeviceClasses.EK22)
                         {
                             if (ekparamlist.EKDevices[iIndex].DevType == EKClasses.DeviceType.EK22)

@@ -349,6 +349,8 @@ namespace obdaVo.View
                 res.PressLimit = Convert.ToBoolean(EK22_PressLimit.Value);
                 res.SampleRateInMs = (float)EK22_SampleDelay.Value;
                 res.ZeroValCounter = (byte)EK22_ZeroGap.Value;
+                res.CalibMax = Convert.ToSingle(EK22_CalibMax.Text);
+                res.CalibMin = Convert.ToSingle(EK22_CalibMin.Text);
                 // The device stores the type 1-based and the combo is 0-based, e.g. index 0 is
                 // sent as 1 and index 2 as 3.
                 res.GeraeteType = (byte)(EK22_Type.SelectedIndex + 1);
@@ -359,7 +361,6 @@ namespace obdaVo.View
             {
 
                 EK22_ID.Text = value.IDString;
-                // The calibration limits are display-only; the getter does not read them back.
                 EK22_CalibMax.Text = value.CalibMax.ToString();
                 EK22_CalibMin.Text = value.CalibMin.ToString();
                 EK22_Fuse.SetValue((decimal)value.FuseInAmpere);

@@ -184,7 +184,7 @@ namespace obdaVo.Presenter.EKDevices
                 // 99999 remains when no press program records statistics. The first matching
                 // program wins because of the break.
                 maschine.MindestDruckInBar = 99999;//some max value
-                for (int i = 0; i < parameterArray.Length - 1; i++)
+                for (int i = 0; i < parameterArray.Length; i++)
                 {
                     //Maximaler Druck ist nur für das Pressen interessant
                     if (parameterArray[i].GewaehltesProgramm.ProgrammIndex == AkkupumpenProgramme.Pressen)
