@@ -14,10 +14,10 @@ export MONO_IOMAP=all
 unset XPRESS_PG2_DEVICE
 case "${1:-}" in
   pg2)
-    stubs/xpress/xpress-pg2 -t "$2" -m "stubs/xpress/$2.bin" -o /tmp/xpress-pg2.path &
+    stubs/xpress/xpress-pg2 -t "$2" -m "stubs/xpress/$2.bin" -o /tmp/xpress-pg2.$$.path &
     trap 'kill %1' EXIT
-    while [ ! -s /tmp/xpress-pg2.path ]; do sleep 0.1; done
-    export XPRESS_PG2_DEVICE=$(cat /tmp/xpress-pg2.path) ;;
+    while [ ! -s /tmp/xpress-pg2.$$.path ]; do sleep 0.1; done
+    export XPRESS_PG2_DEVICE=$(cat /tmp/xpress-pg2.$$.path) ;;
   pga1)
     export XPRESS_TOOL="$2" XPRESS_MEMORY="stubs/xpress/$2.bin" LD_LIBRARY_PATH="$PWD/stubs/xpress" ;;
 esac

@@ -169,11 +169,13 @@ static void pressure_block(unsigned char *m, time_t now, int fw_maj, int fw_min)
 	m[10] = 3;
 	m[14] = 10;                      /* spot LED */
 	m[15] = 5;
-	m[119] = 154;                    /* temperature min -10 C */
+	m[119] = 135;                    /* temperature min 10 C */
 	m[120] = 79;                     /* max 70 C */
 	m[122] = 89;                     /* hysteresis 60 C */
 	m[125] = 112;                    /* peak 35 C */
 	m[131] = 3;                      /* max consecutive failed pressings */
+	m[210] = 30;                     /* max runback time 3 s */
+	m[213] = 10;                     /* battery sample stop count */
 	m[247] = fw_maj;                 /* firmware */
 	m[248] = fw_min;
 	date6(m + 249, now);             /* production date ddMMyy */
@@ -228,6 +230,7 @@ static void blank_image(int type, unsigned char *m, int len)
 		m[34] = 12; m[35] = 5;          /* 12.5 ms */
 		be16(m + 36, 300);
 		m[45] = 204; m[46] = 20;           /* calibration 8 A, 0.8 A */
+		m[117] = 1;                     /* type: first of the list */
 		m[118] = 3;
 		m[119] = 101; m[120] = 52; m[121] = 6; m[122] = 58; m[125] = 73;
 		m[126] = 3;                     /* firmware 3 */
@@ -245,8 +248,13 @@ static void blank_image(int type, unsigned char *m, int len)
 		m[136] = p750_8bit(450);        /* minimum pressing pressure */
 		be16(m + 138, p750_10bit(700)); /* pressure border high */
 		m[140] = 113;                   /* RD2 max pressure (20 bar scale): 12 bar */
+		m[141] = 40;                    /* RD1 pressure 40 samples back */
 		m[0xa4] = p750_8bit(0);         /* shut-off pressure: 0 bar */
 		m[0xd6] = 5;
+		be16(m + 0x130, p750_10bit(30)); /* RD4 shut-off pressures, motor off: 30 bar */
+		be16(m + 0x132, p750_10bit(30));
+		be16(m + 0x136, p750_10bit(30));
+		be16(m + 0x138, p750_10bit(0));  /* motor on: 0 bar */
 		text(m + 0x140, serial, 30);    /* info string: ID / parameter name */
 		memcpy(m + 0x160, "Standard", 8);
 		rtc_block(m, now);
@@ -257,10 +265,11 @@ static void blank_image(int type, unsigned char *m, int len)
 		pressure_block(m, now, 1, 20);
 		m[0] = 0x80;
 		m[118] = 5;
-		m[210] = 30; m[211] = 5; m[213] = 3;
+		m[211] = 5;
 		m[257] = volt_ad(16.0); m[258] = volt_ad(17.0);
 		m[259] = volt_ad(18.0); m[260] = volt_ad(19.0);
 		m[261] = volt_ad(18.0);
+		m[263] = 3;                     /* motor on delay */
 		be16(m + 272, p750_10bit(720)); /* program 1: PMax, P1, P2 */
 		be16(m + 274, p750_10bit(600));
 		be16(m + 276, p750_10bit(700));
@@ -269,8 +278,10 @@ static void blank_image(int type, unsigned char *m, int len)
 		m[164] = p750_8bit(0);
 		for (int k = 278; k <= 288; k += 2)   /* programs 2 and 3: 0 bar */
 			be16(m + k, p750_10bit(0));
-		be16(m + 296, p750_10bit(0));
-		be16(m + 299, p750_10bit(0));
+		be16(m + 296, p750_10bit(650)); /* programs 2 and 3: mean values */
+		m[298] = 5;
+		be16(m + 299, p750_10bit(650));
+		m[301] = 5;
 		text(m + 320, serial, 30);
 		memcpy(m + 352, "Standard", 8);
 		break;
@@ -280,10 +291,11 @@ static void blank_image(int type, unsigned char *m, int len)
 		pressure_block(m, now, 2, 20);
 		m[0] = 0x80;
 		m[118] = 6;
-		m[211] = 5; m[213] = 3;
+		m[211] = 5;
 		m[257] = volt_ad(16.0); m[258] = volt_ad(17.0);
 		m[259] = volt_ad(18.0); m[260] = volt_ad(19.0);
 		m[261] = volt_ad(18.0);
+		m[263] = 3;                     /* motor on delay */
 		be16(m + 302, p750_10bit(700)); /* user defined shut-off pressure */
 		text(m + 320, serial, 30);
 		memcpy(m + 352, "Standard", 8);
@@ -297,6 +309,7 @@ static void blank_image(int type, unsigned char *m, int len)
 		m[653] = 5; m[654] = 30;        /* runback times */
 		m[656] = p750_8bit(0);          /* shut-off pressure: 0 bar */
 		be16(m + 1025, p750_10bit(0));  /* opening: holding pressure 0 bar */
+		m[1027] = 6;                    /* lowering rate */
 		rtc_block(m, now);
 		break;
 
@@ -312,14 +325,14 @@ static void blank_image(int type, unsigned char *m, int len)
 		time4(m + 119, now);
 		be24(m + 123, 10000);           /* maintenance interval */
 		m[126] = 10;                    /* bonus */
-		m[129] = 80; m[131] = 0;        /* board temperature limits (C) */
-		be16(m + 132, 2981);            /* battery max 60 C (NTC ohms) */
-		be16(m + 134, 46280);           /* battery min -10 C */
+		m[129] = 80; m[131] = 60;       /* board temperature limits (C) */
+		be16(m + 132, 2977);            /* battery max 60 C (NTC ohms) */
+		be16(m + 134, 27446);           /* battery min 1 C */
 		be16(m + 136, 745);             /* fuse 40 A */
 		m[138] = 47;                    /* border 10 A */
 		m[142] = 3;
 		m[144] = 140; m[145] = 130; m[146] = 10; m[147] = 120;
-		m[153] = 200; m[154] = 5;
+		m[153] = 20; m[154] = 5;
 		m[162] = 23;                    /* P1 workpiece detection 5 A */
 		m[219] = 4;                     /* sample period 4 ms */
 		m[220] = 20; m[221] = 50; m[222] = 50;

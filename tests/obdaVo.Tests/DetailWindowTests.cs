@@ -130,6 +130,44 @@ namespace obdaVo.Tests
                 Assert.Equal(new byte[] { 204, 20 }, new[] { data[45], data[46] });    // calibration kept
         }
 
+        /// <summary>
+        /// A new tool of each type (the stand-in's blank image) opened in the window and saved
+        /// without an edit gives its image back, but for the maintenance date that Save stamps and
+        /// the energy counters, which the program rounds.
+        /// </summary>
+        [Theory]
+        [InlineData("EK15", new int[0])]
+        [InlineData("EK22", new[] { 92, 104 })]
+        [InlineData("Smart", new[] { 92, 104 })]
+        [InlineData("Akkupumpe", new[] { 92, 104 })]
+        [InlineData("AkkupumpeV2", new[] { 92, 104 })]
+        [InlineData("Micro", new int[0])]
+        [InlineData("Mini108", new[] { 136, 148 })]
+        public void SaveWithoutEdit_GivesANewToolsImageBack(string tool, int[] energy)
+        {
+            byte[] image, data = null;
+            using (DeviceStandIn pg2 = DeviceStandIn.StartPG2(tool))
+            {
+                image = pg2.Memory;
+            }
+            IEKDevicePresenter presenter = ToolImage.Presenter((byte[])image.Clone());
+            int date = ToolImage.MaintenanceDateOffset(presenter.GerateTyp());
+
+            Ui.Run(() =>
+            {
+                XPressDetail form = Open(presenter);
+                form.data = null;
+                Click(form, "SaveButton");
+                data = form.data;
+                form.Hide();
+            });
+
+            Array.Copy(image, date, data, date, 11);
+            foreach (int offset in energy)
+                Array.Copy(image, offset, data, offset, 4);
+            Assert.Equal(image, data);
+        }
+
         [Theory]
         [InlineData(GeraeteKlassen.EK15, "ResetDelta", false)]
         [InlineData(GeraeteKlassen.EK15, "ResetTotal", true)]
