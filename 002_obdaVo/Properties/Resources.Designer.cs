@@ -295,6 +295,15 @@ namespace obdaVo.Properties {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to Mini108.
+        /// </summary>
+        internal static string DeviceTypeMini108 {
+            get {
+                return ResourceManager.GetString("DeviceTypeMini108", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to Druckverlauf.
         /// </summary>
         internal static string Druckverlauf {

@@ -154,7 +154,7 @@ namespace obdaVo.Tests
         [InlineData("AkkupumpeV2", 1400042, "DeviceTypeAkkupumpeV2", "FW 2.20", true, "-")]
         [InlineData("Akkupumpe", 1300042, "DeviceTypeAkkupumpe", "FW 1.20", false, "-")]
         [InlineData("Micro", 1500042, "DeviceTypeMicro", "FW 1.20", false, "-")]
-        [InlineData("Mini108", 1600042, "Mini108", "FW 1.5.8", false, "")]
+        [InlineData("Mini108", 1600042, "DeviceTypeMini108", "FW 1.5.8", false, "")]
         public void ReadThroughPG2_WindowShowsToolDataAndConnectedStatus(string tool, int serial, string type, string firmware, bool clock, string project)
         {
             using (DeviceStandIn pg2 = DeviceStandIn.StartPG2(tool))
@@ -176,7 +176,7 @@ namespace obdaVo.Tests
                 }
 
                 Assert.Equal(new[] { "obdaVo V" + ProgramVersion, Resources.Connected,
-                    Resources.ResourceManager.GetString(type) ?? type, firmware, "PG 2.1" }, StatusBar(window));
+                    Resources.ResourceManager.GetString(type), firmware, "PG 2.1" }, StatusBar(window));
                 // Level0 once connected: no write buttons
                 Assert.False(Ctl(window, "btnReset").Visible);
                 Assert.True(Ctl(window, "btnStromkurven").Enabled);

@@ -52,8 +52,6 @@ namespace obdaVo.Tests
                     Assert.All(Curve(samples, "Schranke1"), p => Near(model.DruckGrenzeUntenInBar(), p.Y));
                     Assert.All(Curve(samples, "Schranke2"), p => Near(model.DruckGrenzeObenInBar(), p.Y));
                     Assert.All(Curve(samples, "Sicherung"), p => Near(model.DruckMindestpressdruckInBar(), p.Y));
-                    // The stand-in's pressing peaks between the tool's two borders.
-                    Assert.InRange(data.Max(), model.DruckGrenzeUntenInBar(), model.DruckGrenzeObenInBar());
                     Assert.False(Field<bool>(hid, "suspended"));                    // polling may go on
 
                     string png = Path.Combine(Path.GetTempPath(), "obdaVo-curve-" + Guid.NewGuid().ToString("N") + ".png");

@@ -271,7 +271,7 @@ namespace obdaVo.Presenter
                         statusBarInfo.VerbundenMit = Properties.Resources.DeviceTypeAkkupumpeV2;
                         break;
                     case GeraeteKlassen.Mini108:
-                        statusBarInfo.VerbundenMit = "Mini108";
+                        statusBarInfo.VerbundenMit = Properties.Resources.DeviceTypeMini108;
                         break;
                 }
 
