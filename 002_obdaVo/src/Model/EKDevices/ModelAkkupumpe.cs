@@ -490,11 +490,10 @@ namespace obdaVo.Model.EKDevices
             }
             set
             {
-                // Read-modify-write: the whole parameter set is decoded, only IDString is
-                // replaced, and every field is encoded back through the converters.
-                Parameter param = AkkupumpeParameter;
-                param.StandardParameter.IDString = value.Seriennummer;
-                AkkupumpeParameter = param;
+                // Only the 32 ID bytes at 48 are written, padded with blanks as in the parameter
+                // setter. All other fields stay as they are in the buffer.
+                for (int i = 0; i < 32; i++)
+                    rawData[48 + i] = (byte)(i < value.Seriennummer.Length ? value.Seriennummer[i] : ' ');
             }
         }
 
@@ -893,7 +892,7 @@ namespace obdaVo.Model.EKDevices
                     // letzten 100 Werte
                     data.Last100PressValues = new PressValue[100];
                     // rawData[512] is the ring position: 513 + DatenFifo − 1 is the newest stored
-                    // pressure. The loop walks backwards, and after position 1 it continues at 99.
+                    // pressure. The loop walks backwards, and after position 1 it continues at 100.
                     uint DatenFifo = (uint)rawData[512];
                     for (uint i = 0; i < 100; i++)
                     {
@@ -917,7 +916,7 @@ namespace obdaVo.Model.EKDevices
                                 if (DatenFifo > 1)
                                     DatenFifo--;
                                 else
-                                    DatenFifo = 99;
+                                    DatenFifo = 100;
                             }
                             catch
                             {
