@@ -795,11 +795,10 @@ namespace obdaVo.Model.EKDevices
 			}
 			set
 			{
-				// Changes only the ID string, but writes the whole decoded parameter set back to
-				// the image.
-				ParameterAkkupumpe p = this.AkkupumpeParameter;
-				p.StandardParameter.IDString = value.Seriennummer;
-				this.AkkupumpeParameter = p;
+				// Only the 32 ID bytes at 48 are written, padded with blanks as in the parameter
+				// setter. All other fields stay as they are in the buffer.
+				for (int i = 0; i < 32; i++)
+					this.rawData[48 + i] = (byte)(i < value.Seriennummer.Length ? value.Seriennummer[i] : ' ');
 			}	
 		}
 		PressInfoStruct IEKDeviceModel.PressInfo
@@ -1331,7 +1330,7 @@ namespace obdaVo.Model.EKDevices
 							if(this.rawData[513+Log_Count-1]==255 || this.rawData[513+Log_Count-1]==0) projekt.Last100PressValues[i].PressureInBar=-1;
 							//Log_Count ist der nächste freie Platz
 							if(Log_Count>1) Log_Count--;
-							else Log_Count=99;
+							else Log_Count=100;
 						} catch
 						{
 							// -2 marks an entry whose log position could not be read from the
