@@ -240,10 +240,10 @@ namespace obdaVo.Model.EKDevices
             }
             set
             {
-                rawData[9] = (byte)(value.Class1 / 0.1);
-                rawData[10] = (byte)(value.Class2 / 0.1);
-                rawData[11] = (byte)(value.Class3 / 0.1);
-                rawData[12] = (byte)(value.Class4 / 0.1);
+                rawData[9] = (byte)Math.Round(value.Class1 / 0.1);
+                rawData[10] = (byte)Math.Round(value.Class2 / 0.1);
+                rawData[11] = (byte)Math.Round(value.Class3 / 0.1);
+                rawData[12] = (byte)Math.Round(value.Class4 / 0.1);
                 Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(value.MaxPressings)), 0, rawData, 5, 4);
 
                 // The ID is padded with spaces to exactly 32 bytes. Longer IDs are cut at 32, and
