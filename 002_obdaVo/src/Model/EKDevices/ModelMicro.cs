@@ -958,7 +958,7 @@ namespace obdaVo.Model.EKDevices
             rawData[EADR_PRESSCOUNTER_PROJECT_START_TOTAL_VALUE - 1] = 1;   //Neues Projekt aktivieren
             
             //Projektzähler und Meßgrößen löschen.
-            for (int i = EADR_PRESSCOUNTER_PROJECT_START_TOTAL_VALUE; i <= 640; i++)
+            for (int i = EADR_PRESSCOUNTER_PROJECT_START_TOTAL_VALUE; i <= 640-1; i++)
             {
                 rawData[i] = 0;
             }
@@ -1196,7 +1196,7 @@ namespace obdaVo.Model.EKDevices
                             try
                             {
                                 Daten.Last100PressValues[i].PressureInBar = (float)Math.Round(ADValueToI50A(rawData[641 + SampOffset - 1]), 2);
-                                if (rawData[512 + 1 + SampOffset - 1] == 0xFF || rawData[512 + 1 + SampOffset - 1] == 0x00)
+                                if (rawData[641 + SampOffset - 1] == 0xFF || rawData[641 + SampOffset - 1] == 0x00)
                                 {
                                     Daten.Last100PressValues[i].PressureInBar = -1;
                                 }
