@@ -983,6 +983,9 @@ namespace obdaVo.Model.EKDevices
             rawData[EADR_DATA_PROJECT_CURRENT_MAX] = 0;
             for (int i = 0; i < 4; i++)
             {
+                rawData[EADR_DATA_PROJECT_CRIMPCOUNT + i] = 0;
+                rawData[EADR_DATA_PROJECT_SAMPLES + i] = 0;
+                rawData[EADR_DATA_PROJECT_ENERGY + i] = 0;
                 rawData[EADR_DATA_PROJECT_CURRENT_SUM + i] = 0;
                 rawData[EADR_DATA_PROJECT_CURRENT_SUM_POW2 + i] = 0;
             }
@@ -1052,6 +1055,7 @@ namespace obdaVo.Model.EKDevices
                 projektData.PressDaten.Press = BitConverter.ToUInt32(rawData, EADR_DATA_PROJECT_CRIMPCOUNT);
                 projektData.PressDaten.Samples = BitConverter.ToUInt32(rawData, EADR_DATA_PROJECT_SAMPLES);
                 projektData.PressDaten.WorkingHours = (float)(projektData.PressDaten.Samples * ((4.0 / 1000) / (60 * 60)));
+                projektData.PressungenTotalZaehlerstandProjektStart = BitConverter.ToUInt32(rawData, EADR_DATA_PROJECT_CRIMPCOUNT_START);
 
                 uint press = 0;
                 press = BitConverter.ToUInt32(rawData, EADR_DATA_PROJECT_CRIMPCOUNT);
