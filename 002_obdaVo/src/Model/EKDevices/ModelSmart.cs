@@ -623,6 +623,14 @@ namespace obdaVo.Model.EKDevices {
             return (byte)Math.Round((double)i50A * 154.0 / 50.0);
         }
 
+        private static byte I10AToADValue_Standard(float i10A) {
+            return (byte)Math.Round(i10A * 202.0 / 10.0);
+        }
+
+        private static byte I50AToADValue_Standard(float i50A) {
+            return (byte)Math.Round(i50A * 188.0 / 50.0);
+        }
+
         public byte I50AToADValue(decimal i50A) {
             if (rawData[0x76] == 8) {
                 return I50AToADValue_Mini108PT(i50A);
@@ -747,8 +755,8 @@ namespace obdaVo.Model.EKDevices {
                 rawData[37] = (byte)(value.StandardParameter.PresampleDelayInMs % 256);
                 rawData[39] = (byte)(value.StandardParameter.LowValCounter / 256);
                 rawData[40] = (byte)(value.StandardParameter.LowValCounter % 256);
-                // The setter picks the 10 A scale from byte 117 (0x75) directly.
-                if (this.rawData[117] == 1) {
+                // The setter picks the 10 A scale from the same o_class as the getter.
+                if (this.GeraeteEigenschaften.GeraeteTyp.o_class == 1) {
                     rawData[32] = this.I10AToADValue((decimal)value.StandardParameter.CurrentBorder1);
                     rawData[33] = this.I10AToADValue((decimal)value.StandardParameter.CurrentBorder2);
                 } else {
@@ -827,7 +835,9 @@ namespace obdaVo.Model.EKDevices {
                     rawData[i] = 0x00;
                 }
                 for (int i = 0x90; i < 0xA4; i++) {
-                    rawData[i] = 0x00;
+                    if (i != EADR_SHUTOFF4_CURRENT_CONSUMPTION) {
+                        rawData[i] = 0x00;
+                    }
                 }
                 //gesamte pressdauer
                 for (int i = 0xe0; i < 0xed; i++) {
@@ -865,7 +875,9 @@ namespace obdaVo.Model.EKDevices {
                 for (int i = 0x95; i < 0xA4; i++) {
                     // Starts at 0x95, so the failure high bytes at 0x90..0x94 survive a delta
                     // reset.
-                    rawData[i] = 0x00;
+                    if (i != EADR_SHUTOFF4_CURRENT_CONSUMPTION) {
+                        rawData[i] = 0x00;
+                    }
                 }
                 rawData[0xef] = 0x00;
 
@@ -1164,11 +1176,11 @@ namespace obdaVo.Model.EKDevices {
                                 }
 
                                 // Walks backwards through the ring; after position 1 it continues
-                                // at 99.
+                                // at 100.
                                 if (letzterIndex > 0x01) {
                                     letzterIndex = (uint)(letzterIndex - 1);
                                 } else {
-                                    letzterIndex = 99;
+                                    letzterIndex = 100;
                                 }
                             } catch {
                                 aProjektDaten.Last100PressValues[i].PressureInBar = -2;
@@ -1478,6 +1490,21 @@ namespace obdaVo.Model.EKDevices {
             ap.Idleoffset = rawData[44];
             ap.Calibmax = rawData[45];
             ap.Calibmin = rawData[46];
+
+            // The parameter set keeps current AD values on the standard scale.
+            if (rawData[0x76] == 8) {
+                if (this.rawData[117] == 1) {
+                    ap.IborderAD = I10AToADValue_Standard(this.ADValueToI10A(rawData[32]));
+                    ap.Iborder2AD = I10AToADValue_Standard(this.ADValueToI10A(rawData[33]));
+                } else {
+                    ap.IborderAD = I50AToADValue_Standard(this.ADValueToI50A(rawData[32]));
+                    ap.Iborder2AD = I50AToADValue_Standard(this.ADValueToI50A(rawData[33]));
+                }
+                ap.Idleoffset = I10AToADValue_Standard(this.ADValueToI10A(rawData[44]));
+                ap.Calibmax = I10AToADValue_Standard(this.ADValueToI10A(rawData[45]));
+                ap.Calibmin = I10AToADValue_Standard(this.ADValueToI10A(rawData[46]));
+                ap.FuseAD = I50AToADValue_Standard(this.ADValueToI50A(rawData[9]));
+            }
 
             ap.Device = (byte)rawData[0x75];
 
