@@ -29,6 +29,7 @@ namespace obdaVo.Model
             byte[] uint32, uint24;
 
             uint32 = BitConverter.GetBytes(value);
+            Array.Reverse(uint32); //LITTLE zu BIG Endian
 
             uint24 = new byte[3];
             Array.Copy((Array)uint32, 1, (Array)uint24, 0, 3);
