@@ -494,7 +494,7 @@ namespace obdaVo.Presenter
                         {
                             filename = saveFileDialog1.FileName;
                         }
-                        else return;
+                        else { e.Cancel = true; return; }
 
                         if (!SaveEKParameterFile(filename))
                         {
