@@ -131,7 +131,7 @@ namespace obdaVo.Presenter
             file.Filter = "EEProm files (*.bin)|*.bin|All files (*.*)|*.*";
             if (file.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                System.IO.FileStream fs = new System.IO.FileStream(file.FileName, System.IO.FileMode.Open);
+                System.IO.FileStream fs = new System.IO.FileStream(file.FileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
                 System.IO.BinaryReader br = new System.IO.BinaryReader(fs);
                 byte[] eeprom = br.ReadBytes((int)fs.Length);
                 br.Close();
