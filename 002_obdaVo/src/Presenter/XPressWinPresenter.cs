@@ -1367,9 +1367,11 @@ namespace obdaVo.Presenter
                     Thread.Sleep(1000);
             }
             Console.WriteLine("Gesamtdauer: " + (DateTime.Now - lastOP).TotalSeconds.ToString());
-            if (iWriteError != 0 && !FehlermeldungenUnterdruecken)
+            if (iWriteError != 0)
             {
-                WriteErrorMsg();
+                if (!FehlermeldungenUnterdruecken)
+                    WriteErrorMsg();
+                connectTimer.Enabled = true;
             }
             else
             {
@@ -1752,6 +1754,10 @@ namespace obdaVo.Presenter
                     com.Open();
                 }
                 catch (IOException)
+                {
+                    error = false;
+                }
+                catch (UnauthorizedAccessException)
                 {
                     error = false;
                 }
