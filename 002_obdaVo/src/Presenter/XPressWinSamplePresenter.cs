@@ -372,7 +372,7 @@ namespace obdaVo.Presenter
                             List<PointF> linePoints = new List<PointF>();
                             // The value byte is the new limit as a raw AD value. Both Schranke
                             // lines are redrawn flat at it, from x = 0 to count + 2.
-                            NeueStromgrenzeInAmpere = model.ADValueToI10A(p);
+                            NeueStromgrenzeInAmpere = (channel == XPressUSBCommunication.SampleChannels.I50) ? model.ADValueToI50A(p) : model.ADValueToI10A(p);
                             for (int i = 0; i < count + 3; i++)
                             {
                                 linePoints.Add(new PointF(i, NeueStromgrenzeInAmpere));
@@ -420,7 +420,7 @@ namespace obdaVo.Presenter
 
                             for (int i = 0; i < count + 3; i++)
                             {
-                                linePoints.Add(new PointF(i, model.ADValueToP20Bar(p)));
+                                linePoints.Add(new PointF(i, DruckUmgerechnet(model.ADValueToP20Bar(p))));
                             }
                             string strEinheit = "Bar";
                             if (DruckInPSI)
@@ -446,9 +446,9 @@ namespace obdaVo.Presenter
 
         public void Dispose()
         {
-            // Resumes only if the tick handler has not already ended reading. This avoids a second
+            // Resumes only if the tick handler has not already resumed communication. This avoids a second
             // ResumeCommunication.
-            if (wait4samples == true)
+            if (wait4samples == true || connectTimer.Enabled)
             {
                 usbCom.ResumeCommunication();       // unlock as we won't read samples anymore
                 wait4samples = false;
