@@ -120,8 +120,7 @@ namespace obdaVo.View
                 TextBox[] PressVal = new TextBox[]{AkkuV2_PressPowerAll0,AkkuV2_PressPowerAll1,AkkuV2_PressPowerAll2, AkkuV2_PressPowerAll3,AkkuV2_PressPowerAll4};
 
                 // Values are written only when exactly five entries arrive. Any other length
-                // writes "-" into the first value.Length boxes only, so an empty array leaves all
-                // five boxes unchanged.
+                // writes "-" into all five boxes.
                 if(value.Length==5)
                     for (int i = 0; i < value.Length; i++)
                     {
@@ -129,7 +128,7 @@ namespace obdaVo.View
                         PressVal[i].Text = value[i].PressureInBar.ToString();
                     }
                 else
-                    for (int i = 0; i < value.Length; i++)
+                    for (int i = 0; i < PressCount.Length; i++)
                     {
                         PressCount[i].Text = "-";
                         PressVal[i].Text = "-";
