@@ -321,7 +321,7 @@ namespace obdaVo.View
         BenutzerdefinierteDrucke[index].Enabled = true;
         for (int i = 0; i < StatistikErlaubt.Length; i++)
         {
-          StatistikErlaubt[i].Enabled = true;
+          StatistikErlaubt[i].Enabled = BenutzerdefinierteDrucke[i].Value != 1;
           StatistikErlaubt[i].Value = 0;
         }
         BenutzerdefinierteDrucke[index].Enabled = true;
