@@ -717,7 +717,7 @@ namespace XPressUSBCommunication
 				uint temp;
 
 				temp=dwListDescFlags & ~FT_LIST_BY_INDEX;
-				temp=dwListDescFlags & ~FT_LIST_ALL;
+				temp=temp & ~FT_LIST_ALL;
 				if (temp==0)
 				{
 					ftStatus = FT_Open(currentIndex, ref m_hPort);
@@ -1012,6 +1012,7 @@ namespace XPressUSBCommunication
 								// Buffer overflow
 								TimeOut =true;
 								samplebuffer[samplecount]=0;
+								break;
 
 							} // if
 						} // for
@@ -1026,7 +1027,7 @@ namespace XPressUSBCommunication
 
 					} // if
 
-					TimeOut=((DateTime.Now.Ticks-tickstart)>(2*10000000));
+					TimeOut=TimeOut || ((DateTime.Now.Ticks-tickstart)>(2*10000000));
 
 				}while	(!TimeOut);
 
