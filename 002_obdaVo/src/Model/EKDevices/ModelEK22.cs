@@ -33,11 +33,10 @@ namespace obdaVo.Model.EKDevices
             }
             set 
             {
-                // Setting the serial writes back the whole EK22Parameter struct. Every byte it
-                // covers is re-encoded through its scaling from the values just read.
-                EK22ParameterStruct ps = this.EK22Parameter;
-                ps.IDString = value.Seriennummer;
-                this.EK22Parameter = ps;
+                // Only the 32 ID bytes at 48 are written, padded with blanks as in the parameter
+                // setter. All other fields stay as they are in the buffer.
+                for (int i = 0; i < 32; i++)
+                    rawData[48 + i] = (byte)(i < value.Seriennummer.Length ? value.Seriennummer[i] : ' ');
             }
         }
 
