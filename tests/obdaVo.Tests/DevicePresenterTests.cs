@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Text;
+using obdaVo.Model.EKDevices.Interfaces;
 using obdaVo.Presenter;
 using obdaVo.Presenter.EKDevices.Interfaces;
 using Xunit;
@@ -141,12 +142,12 @@ namespace obdaVo.Tests
             Text(m, time, "1042", 4);
         }
 
-        private static void Be32(byte[] m, int o, uint v)
+        public static void Be32(byte[] m, int o, uint v)
         {
             m[o] = (byte)(v >> 24); m[o + 1] = (byte)(v >> 16); m[o + 2] = (byte)(v >> 8); m[o + 3] = (byte)v;
         }
 
-        private static void Be24(byte[] m, int o, uint v)
+        public static void Be24(byte[] m, int o, uint v)
         {
             m[o] = (byte)(v >> 16); m[o + 1] = (byte)(v >> 8); m[o + 2] = (byte)v;
         }
@@ -156,7 +157,7 @@ namespace obdaVo.Tests
             BitConverter.GetBytes(v).CopyTo(m, o);
         }
 
-        private static void Le32(byte[] m, int o, uint v)
+        public static void Le32(byte[] m, int o, uint v)
         {
             BitConverter.GetBytes(v).CopyTo(m, o);
         }
@@ -244,6 +245,57 @@ namespace obdaVo.Tests
 
             System.Collections.ArrayList blocks = presenter.GetGeaenderteBloecke();
             Assert.Equal(expected, blocks == null ? null : blocks.Cast<int>().ToArray());
+        }
+
+        [Theory]
+        [InlineData(GeraeteKlassen.Akkupumpe, new[] { 275 }, new byte[] { 208 })]            // program 1 P1 (10 bit)
+        [InlineData(GeraeteKlassen.AkkupumpeV2, new[] { 640, 643 }, new byte[] { 1, 208 })]  // program 1 pressing, P1
+        [InlineData(GeraeteKlassen.EK22, new[] { 45 }, new byte[] { 21 })]                   // calibration maximum
+        [InlineData(GeraeteKlassen.EK15, new[] { 9 }, new byte[] { 7 })]                     // class 1 time
+        public void SetSeriennummer_LeavesTheOtherSettingsAsTheyAre(GeraeteKlassen type, int[] offsets, byte[] values)
+        {
+            byte[] image = ToolImage.Build(type);
+            for (int i = 0; i < offsets.Length; i++)
+                image[offsets[i]] = values[i];
+            IEKDevicePresenter presenter = ToolImage.Presenter((byte[])image.Clone());
+
+            presenter.SetSeriennummer("SN-1000009");
+
+            ToolImage.Text(image, ToolImage.SerialOffset(type), "SN-1000009", 32);
+            Assert.Equal(image, presenter.DatenInGeraetSchreiben(null, null, false));
+        }
+
+        /// <summary>
+        /// Two project presses from total 1000 on: the newest pressure lies in ring slot 1, the one
+        /// before it in slot 100.
+        /// </summary>
+        [Theory]
+        [InlineData(GeraeteKlassen.Akkupumpe)]
+        [InlineData(GeraeteKlassen.AkkupumpeV2)]
+        [InlineData(GeraeteKlassen.EK22Smart)]
+        [InlineData(GeraeteKlassen.Micro)]
+        [InlineData(GeraeteKlassen.Mini108)]
+        public void ProjektDaten_ListsTheLastPressesBackwardsThroughTheRing(GeraeteKlassen type)
+        {
+            byte[] image = ToolImage.Build(type);
+            int ring = 512;
+            switch (type)
+            {
+                case GeraeteKlassen.Micro:
+                    ToolImage.Be24(image, 352, 2); ToolImage.Be24(image, 321, 1000); ring = 640; break;
+                case GeraeteKlassen.Mini108:
+                    ToolImage.Le32(image, 152, 2); ToolImage.Le32(image, 164, 1000); ring = 640; break;
+                default:
+                    ToolImage.Be32(image, 416, 2); ToolImage.Be32(image, 428, 1000); break;
+            }
+            image[ring] = 1;
+            image[ring + 1] = 200;
+            image[ring + 100] = 150;
+
+            PressValue[] last = ToolImage.Presenter(image).ProjektDaten.Value.Last100PressValues;
+
+            Assert.Equal(new uint[] { 1002, 1001 }, last.Take(2).Select(v => v.CountTotal));
+            Assert.True(last[0].PressureInBar > last[1].PressureInBar && last[1].PressureInBar > 0);
         }
     }
 }

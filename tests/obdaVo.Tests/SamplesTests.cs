@@ -99,6 +99,36 @@ namespace obdaVo.Tests
             }
         }
 
+        /// <summary>
+        /// The window is closed after the last samples came, before the next tick gives the
+        /// communication back: closing gives it back.
+        /// </summary>
+        [Fact]
+        public void ClosedRightAfterTheLastSamples_GivesTheCommunicationBack()
+        {
+            using (DeviceStandIn pg2 = DeviceStandIn.StartPG2("Smart"))
+            using (HIDCommunication hid = Open(pg2))
+            {
+                IEKDevicePresenter tool = ReadTool(hid);
+                using (Samples samples = new Samples(hid, tool.getModel(), false, tool))
+                {
+                    Method(samples, "btnStart_Click").Invoke(samples, new object[] { samples, EventArgs.Empty });
+                    XPressWinSamplePresenter presenter = Field<XPressWinSamplePresenter>(samples, "samplePresenter");
+                    Stopwatch watch = Stopwatch.StartNew();
+                    while (Field<bool>(presenter, "wait4samples") && watch.Elapsed < TimeSpan.FromSeconds(15))
+                    {
+                        Application.DoEvents();
+                        Thread.Sleep(10);
+                    }
+                    Assert.True(Field<System.Windows.Forms.Timer>(presenter, "connectTimer").Enabled);
+
+                    presenter.Dispose();
+
+                    Assert.False(Field<bool>(hid, "suspended"));
+                }
+            }
+        }
+
         private static HIDCommunication Open(DeviceStandIn pg2)
         {
             HIDCommunication hid = new HIDCommunication();
