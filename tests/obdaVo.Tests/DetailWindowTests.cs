@@ -256,7 +256,7 @@ namespace obdaVo.Tests
         }
 
         /// <summary>
-        /// Job 17: the EEPROM buttons appear only with the HabKey edition; the image their save
+        /// The EEPROM buttons appear only with the HabKey edition; the image their save
         /// writes (EEPromAbbildErstellen) is read back by the load path (GetDevicePresenter +
         /// GetValues) with the same values.
         /// </summary>

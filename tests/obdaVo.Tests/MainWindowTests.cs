@@ -93,7 +93,7 @@ namespace obdaVo.Tests
             Assert.False(dialogs, "a message box came up: " + string.Join("; ", foreignDialogs));
         }
 
-        // ---- job 1: start ------------------------------------------------------------------
+        // ---- start ------------------------------------------------------------------
 
         [Fact]
         public void Start_AsProgramMain_ShowsLevel0MenuButtonsAndOfflineStatusBar()
@@ -147,7 +147,7 @@ namespace obdaVo.Tests
             }
         }
 
-        // ---- jobs 2 and 3: read a tool ----------------------------------------------------
+        // ---- read a tool ----------------------------------------------------
 
         [Theory]
         [InlineData("Smart", 1200042, "DeviceTypeEK22Smart", "FW 2.6", true, "-")]
@@ -222,7 +222,7 @@ namespace obdaVo.Tests
             Assert.False(Ctl(window, "btnProtokoll").Enabled);
         }
 
-        // ---- job 4: reset counters and write (Lizenz1+) -----------------------------------
+        // ---- reset counters and write (Lizenz1+) -----------------------------------
 
         /// <summary>
         /// A Smart behind the PG2 gets its changed blocks and the service mark of its clock; an EK22
@@ -253,7 +253,7 @@ namespace obdaVo.Tests
             }
         }
 
-        // ---- job 5: write without reset (Lizenz1+) ----------------------------------------
+        // ---- write without reset (Lizenz1+) ----------------------------------------
 
         [Fact]
         public void WriteWithoutReset_StoresTheEditedValuesInTheToolAndTheWindowReadsThemBack()
@@ -286,7 +286,7 @@ namespace obdaVo.Tests
             }
         }
 
-        // ---- job 10: project start and stop (Lizenz0 offers them) ---------------------------
+        // ---- project start and stop (Lizenz0 offers them) ---------------------------
 
         /// <summary>
         /// Start goes through the project dialog, filled and confirmed from a timer. Stop's dialog
@@ -331,7 +331,7 @@ namespace obdaVo.Tests
             }
         }
 
-        // ---- job 11: clock ------------------------------------------------------------------
+        // ---- clock ------------------------------------------------------------------
 
         [Fact]
         public void Clock_IsShownTicksIsSetFromThePCAndSwitchesTo12h()
@@ -362,7 +362,7 @@ namespace obdaVo.Tests
             }
         }
 
-        // ---- job 14: settings ---------------------------------------------------------------
+        // ---- settings ---------------------------------------------------------------
 
         [Fact]
         public void PressureUnitMenu_StoresTheUnitAndTheWindowShowsPressuresInIt()
@@ -404,7 +404,7 @@ namespace obdaVo.Tests
             Assert.Equal("Hors ligne", StatusBar(french)[1]);
         }
 
-        // ---- job 15: licence dialog ---------------------------------------------------------
+        // ---- licence dialog ---------------------------------------------------------
 
         [Fact]
         public void LicenceDialog_CtrlAltL_ShowsVolumeSerialAndAWrongKeyGivesLevel0()
@@ -433,7 +433,7 @@ namespace obdaVo.Tests
             Assert.Equal(licenceKey, Settings.Default.LicenceKey);
         }
 
-        // ---- job 16: about box --------------------------------------------------------------
+        // ---- about box --------------------------------------------------------------
 
         [Fact]
         public void AboutMenu_ShowsTitleVersionAndLicenceLevel()

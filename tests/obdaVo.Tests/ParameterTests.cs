@@ -14,9 +14,9 @@ using static obdaVo.Tests.ReportTests;
 namespace obdaVo.Tests
 {
     /// <summary>
-    /// Parameter file, parameter dialog, writing a set, log file (job 12) and the barcode scanner
-    /// (job 13). These are Lizenz2 jobs and the licence stays at Level0: the tests give the main
-    /// window's presenter the state the Lizenz2 start would give it (licence level, parameter list,
+    /// Parameter file, parameter dialog, writing a set, log file and the barcode scanner. These
+    /// are Lizenz2 jobs and the licence stays at Level0: the tests give the main window's
+    /// presenter the state the Lizenz2 start would give it (licence level, parameter list,
     /// log file) and go on from there through the program's own handlers.
     /// </summary>
     [Collection(DeviceStandIn.Collection)]

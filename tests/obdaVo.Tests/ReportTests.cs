@@ -20,7 +20,7 @@ using Xunit;
 namespace obdaVo.Tests
 {
     /// <summary>
-    /// Service report (job 8) and project report (job 9): the dialogs' presenters render the PDF into
+    /// Service report and project report: the dialogs' presenters render the PDF into
     /// the temp folder. The presenters look for view\Reports under Application.StartupPath, which in
     /// the test host is the SDK's test host folder; the dialogs here are the program's own, only
     /// their report path is moved to a folder the test names (the output folder, where the .rdlc

@@ -19,7 +19,7 @@ using static obdaVo.Tests.ReportTests;
 namespace obdaVo.Tests
 {
     /// <summary>
-    /// Curves window (job 7): an EK22 Smart behind the PG2 stand-in sends the samples of a pressing
+    /// Curves window: an EK22 Smart behind the PG2 stand-in sends the samples of a pressing
     /// on the chosen channel; the window's presenter plots them in its own timer's ticks.
     /// </summary>
     [Collection(DeviceStandIn.Collection)]
