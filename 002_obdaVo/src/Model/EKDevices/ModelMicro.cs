@@ -1188,7 +1188,7 @@ namespace obdaVo.Model.EKDevices
                     UInt32 SampOffset = rawData[640];
                     for (UInt32 i = 0; i < 100; i++)
                     {
-                        if (i < EKDataTypeConverter.ToUInt24( rawData, 352 ))
+                        if (i < EKDataTypeConverter.ToUInt24( rawData, EADR_PRESSCOUNTER_PROJECT ))
                         {
                             // Entry i counts back from the current total: the starting total plus
                             // the project presses, minus i.

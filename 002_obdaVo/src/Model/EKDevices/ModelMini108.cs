@@ -223,9 +223,9 @@ namespace obdaVo.Model.EKDevices
             get
             {
                 Firmware fw;
-                fw.Maj = rawData[247];
-                fw.Min = rawData[248];
-                fw.Build = rawData[249];
+                fw.Maj = rawData[EADR_FW_VERSION_MAJ];
+                fw.Min = rawData[EADR_FW_VERSION_MIN];
+                fw.Build = rawData[EADR_FW_VERSION_BUILD];
                 return fw;
             }
         }

@@ -14,9 +14,6 @@ namespace obdaVo.Model.EKDevices {
     /// by hand here are high byte first.
     /// </summary>
     class ModelSmart : IEKDeviceDrucksensor, IEKDeviceModel, IModelSmart, IModelProjekt, IModelRTC {
-        /// <summary>
-        /// Byte 0x9F, the same address written as 159 and 0x9f below.
-        /// </summary>
         private const ushort EADR_SHUTOFF4_CURRENT_CONSUMPTION = 0x009F;
 
         private byte[] rawData;
@@ -735,7 +732,7 @@ namespace obdaVo.Model.EKDevices {
                 tempPara.AbschaltAlgorithmen.AbschaltdruckInBar = this.ADValueToP750Bar(rawData[0xa4]);
                 tempPara.AbschaltAlgorithmen.WiedereinschatenNachZeitIn100Ms = rawData[166];
                 tempPara.AbschaltAlgorithmen.AbschaltAlgo2.StarteZweitePressungNachZeitIn100MS = rawData[167];
-                tempPara.AbschaltAlgorithmen.AbschaltAlgo4.StromAufnahmeInmAh = rawData[159];
+                tempPara.AbschaltAlgorithmen.AbschaltAlgo4.StromAufnahmeInmAh = rawData[EADR_SHUTOFF4_CURRENT_CONSUMPTION];
 
                 tempPara.StandardParameter.CalibMax = ADValueToI10A(rawData[0x2d]); //45
                 tempPara.StandardParameter.CalibMin = ADValueToI10A(rawData[0x2e]); //46
@@ -781,7 +778,7 @@ namespace obdaVo.Model.EKDevices {
                 rawData[0xa4] = this.P750BarToADValue((decimal)value.AbschaltAlgorithmen.AbschaltdruckInBar);
                 rawData[166] = value.AbschaltAlgorithmen.WiedereinschatenNachZeitIn100Ms;
                 rawData[167] = value.AbschaltAlgorithmen.AbschaltAlgo2.StarteZweitePressungNachZeitIn100MS;
-                rawData[159] = value.AbschaltAlgorithmen.AbschaltAlgo4.StromAufnahmeInmAh;
+                rawData[EADR_SHUTOFF4_CURRENT_CONSUMPTION] = value.AbschaltAlgorithmen.AbschaltAlgo4.StromAufnahmeInmAh;
 
                 rawData[0x2B] = Convert.ToByte(value.StandardParameter.IdleShut);
 
@@ -1377,7 +1374,7 @@ namespace obdaVo.Model.EKDevices {
             rawData[0xa6] = (byte)(ap.ShutoffMotorDelay);
             rawData[0xa5] = (byte)(ap.AutoShutoff);
             rawData[0xa4] = (byte)(ap.ShutoffPressure);
-            rawData[0x9f] = (byte)(ap.Shutoff4CurrentCons);
+            rawData[EADR_SHUTOFF4_CURRENT_CONSUMPTION] = (byte)(ap.Shutoff4CurrentCons);
 
 
             rawData[0x84] = (byte)(ap.SmartDeviceType);
@@ -1534,7 +1531,7 @@ namespace obdaVo.Model.EKDevices {
             ap.ShutoffMotorDelay = (byte)rawData[0xa6];
             ap.AutoShutoff = (byte)rawData[0xa5];
             ap.ShutoffPressure = (byte)rawData[0xa4];
-            ap.Shutoff4CurrentCons = (byte)rawData[0x9f];
+            ap.Shutoff4CurrentCons = (byte)rawData[EADR_SHUTOFF4_CURRENT_CONSUMPTION];
 
             ap.SmartDeviceType = (byte)rawData[0x84];
             ap.RLS = (byte)rawData[0x85];
