@@ -32,7 +32,7 @@ namespace obdaVo.Model
             Array.Reverse(uint32); //LITTLE zu BIG Endian
 
             uint24 = new byte[3];
-            Array.Copy((Array)uint32, 1, (Array)uint24, 0, 3);
+            Array.Copy(uint32, 1, uint24, 0, 3);
             return uint24;
         } 
         #region Konvertiert zwischen Big und Little Endian

@@ -81,7 +81,7 @@ namespace obdaVo.Presenter
         devicePresenter.StoppeAktuellesProjekt(tempProjektParameters);
       }
       ReportErstellen();
-      ((Form)(object)this.view).DialogResult = DialogResult.OK;
+      ((Form)this.view).DialogResult = DialogResult.OK;
     }
     public void ProjektAktivieren(object sender, EventArgs e)
     {
@@ -92,7 +92,7 @@ namespace obdaVo.Presenter
         return;
       }
       SaveParameterToXml();
-      ((Form)(object)this.view).DialogResult = DialogResult.Yes;
+      ((Form)this.view).DialogResult = DialogResult.Yes;
     }
     /// <summary>
     /// Writes to Documents\obdaVoProjects\&lt;serial&gt;.xml, creating the folder on first use.

@@ -448,16 +448,16 @@ namespace obdaVo.Model.EKDevices
                 // A zero version byte at 110 means nothing to show, and PG1 stays empty.
                 if (rawData[110] != 0x00)
                 {
-                    xpi.PG1 = string.Format("V{0,2:X2},SNr.:", (object)rawData[110]);
+                    xpi.PG1 = string.Format("V{0,2:X2},SNr.:", rawData[110]);
                     // The serial joins low byte 22 and high byte 27 and is printed with four
                     // digits. Example: 22 = 57 and 27 = 1 gives 313, shown as "0313".
-                    xpi.PG1 += string.Format("{0:D4}", (object)(rawData[22] + (rawData[27] * 256)));
+                    xpi.PG1 += string.Format("{0:D4}", rawData[22] + (rawData[27] * 256));
                 }
                 else
                 {
                     xpi.PG1 = "";
                 }
-                xpi.XPressVersion = string.Format("{0,2:X2}", (object)rawData[0]);
+                xpi.XPressVersion = string.Format("{0,2:X2}", rawData[0]);
                 return xpi;
             }
             set

@@ -206,7 +206,7 @@ namespace obdaVo.Model.EKDevices
                 PressInfo.pressDataTotal.Samples = EKDataTypeConverter.BigToLittle( BitConverter.ToUInt32( rawData, 256 ) );
                 PressInfo.pressDataTotal.WorkingHours = (float)(PressInfo.pressDataTotal.Samples * (EK108Parameter.StandardParameter.SampleRateInMs / 1000.0d / 3600.0d));
 
-                PressInfo.pressDataMaintanceValues.Bonus = (byte)rawData[EADR_BONUS_LIMIT];
+                PressInfo.pressDataMaintanceValues.Bonus = rawData[EADR_BONUS_LIMIT];
                 PressInfo.pressDataMaintanceValues.MaxPress = EKDataTypeConverter.ToUInt24(rawData, EADR_PRESS_LIMIT);
                 return PressInfo;
             }
@@ -239,8 +239,8 @@ namespace obdaVo.Model.EKDevices
             get
             {
                 EK50MLMotorSetupStruct mot = new EK50MLMotorSetupStruct();
-                mot.BorderMaxPowerInWatt = (byte)rawData[EADR_MOTOR_BORDER_MAX_POWER];
-                mot.IntervalMaxPowerInSeconds = (byte)rawData[EADR_MOTOR_INTERVAL_MAX_POWER];
+                mot.BorderMaxPowerInWatt = rawData[EADR_MOTOR_BORDER_MAX_POWER];
+                mot.IntervalMaxPowerInSeconds = rawData[EADR_MOTOR_INTERVAL_MAX_POWER];
 
                 return mot;
             }
@@ -487,9 +487,9 @@ namespace obdaVo.Model.EKDevices
                     // NaN or infinity, and that carries into the mean and deviation.
                     float Mean2 = (float)EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(rawData, 306)) / (float)PressAnzahlDelta;
 
-                    EK50MLStatisticStruct.EK50MLStatisticDelta.MinCurrentInAmpere = (float)(Math.Round(ADValueToI50A((byte)rawData[EADR_PRESSVALUE_MIN_DELTA]), 2));
+                    EK50MLStatisticStruct.EK50MLStatisticDelta.MinCurrentInAmpere = (float)(Math.Round(ADValueToI50A(rawData[EADR_PRESSVALUE_MIN_DELTA]), 2));
                     EK50MLStatisticStruct.EK50MLStatisticDelta.MeanCurrentInAmpere = (float)(Math.Round(ADValueToI50A(Mean2), 2));
-                    EK50MLStatisticStruct.EK50MLStatisticDelta.MaxCurrentInAmpere = (float)(Math.Round(ADValueToI50A((byte)rawData[EADR_PRESSVALUE_MAX_DELTA]), 2));
+                    EK50MLStatisticStruct.EK50MLStatisticDelta.MaxCurrentInAmpere = (float)(Math.Round(ADValueToI50A(rawData[EADR_PRESSVALUE_MAX_DELTA]), 2));
                     // Variance is (sum of squares - mean² · n) / n; its root goes through the ×4
                     // float scale. Example: samples 10, 10, 12, 12 give sum 44, mean 11 and sum of
                     // squares 488. That is (488 - 484) / 4 = 1, root 1, times 0.21484 = 0.21 A.
@@ -505,9 +505,9 @@ namespace obdaVo.Model.EKDevices
 
                     Mean2 = (float)EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(rawData, 274)) / (float)PressAnzahlDelta;
 
-                    EK50MLStatisticStruct.EK50MLStatisticTotal.MinCurrentInAmpere = (float)(Math.Round(ADValueToI50A((byte)rawData[EADR_PRESSVALUE_MIN_TOTAL]), 2));
+                    EK50MLStatisticStruct.EK50MLStatisticTotal.MinCurrentInAmpere = (float)(Math.Round(ADValueToI50A(rawData[EADR_PRESSVALUE_MIN_TOTAL]), 2));
                     EK50MLStatisticStruct.EK50MLStatisticTotal.MeanCurrentInAmpere = (float)(Math.Round(ADValueToI50A(Mean2), 2));
-                    EK50MLStatisticStruct.EK50MLStatisticTotal.MaxCurrentInAmpere = (float)(Math.Round(ADValueToI50A((byte)rawData[EADR_PRESSVALUE_MAX_TOTAL]), 2));
+                    EK50MLStatisticStruct.EK50MLStatisticTotal.MaxCurrentInAmpere = (float)(Math.Round(ADValueToI50A(rawData[EADR_PRESSVALUE_MAX_TOTAL]), 2));
                     EK50MLStatisticStruct.EK50MLStatisticTotal.StdDevInAmpere = (float)Math.Round(ADValueToI50A((float)Math.Sqrt(
                         (EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(rawData, EADR_PRESSVALUE_SUM_POW2_TOTAL)) - Mean2 * Mean2 * PressAnzahlDelta) /
                         PressAnzahlDelta)), 2);
@@ -830,14 +830,14 @@ namespace obdaVo.Model.EKDevices
             ap.R5_MinOpenTime = EKDataTypeConverter.BigToLittle(BitConverter.ToUInt16(rawData, EADR_R5_OPENTIME));
             ap.FuseCurrent = EKDataTypeConverter.BigToLittle(BitConverter.ToUInt16(rawData, EADR_FUSE_CURRENT));
             ap.Border1 = EKDataTypeConverter.BigToLittle(BitConverter.ToUInt16(rawData, EADR_BORDER1));
-            ap.CrimpStartCounter = (byte)rawData[EADR_CRIMP_START_COUNTER];
-            ap.OvercurrentCounter = (byte)rawData[EADR_OVERCURRENT_COUNTER];
-            ap.FuseCounter = (byte)rawData[EADR_FUSE_COUNTER];
-            ap.ComparatorOvercurrent = (byte)rawData[EADR_COMPARATOR_OVERCURRENT];
-            ap.MotorBorderMaxPower = (byte)rawData[EADR_MOTOR_BORDER_MAX_POWER];
-            ap.MotorIntervalMaxPower = (byte)rawData[EADR_MOTOR_INTERVAL_MAX_POWER];
-            ap.MotorMeanVoltage = (byte)rawData[EADR_MOTOR_MEAN_VOLTAGE];
-            ap.Bonus = (byte)rawData[EADR_BONUS_LIMIT];
+            ap.CrimpStartCounter = rawData[EADR_CRIMP_START_COUNTER];
+            ap.OvercurrentCounter = rawData[EADR_OVERCURRENT_COUNTER];
+            ap.FuseCounter = rawData[EADR_FUSE_COUNTER];
+            ap.ComparatorOvercurrent = rawData[EADR_COMPARATOR_OVERCURRENT];
+            ap.MotorBorderMaxPower = rawData[EADR_MOTOR_BORDER_MAX_POWER];
+            ap.MotorIntervalMaxPower = rawData[EADR_MOTOR_INTERVAL_MAX_POWER];
+            ap.MotorMeanVoltage = rawData[EADR_MOTOR_MEAN_VOLTAGE];
+            ap.Bonus = rawData[EADR_BONUS_LIMIT];
             ap.MaxPress = EKDataTypeConverter.ToUInt24(rawData, EADR_PRESS_LIMIT);
 
             // -1 appends; any other index is passed on to the list.
@@ -1139,9 +1139,9 @@ namespace obdaVo.Model.EKDevices
 
                     double Mean2 = (double)EKDataTypeConverter.BigToLittle( BitConverter.ToUInt32( rawData, 368 ) ) / (double)PressAnzahlDelta;
 
-                    Daten.DruckStatistik.MinInBar = (float)( Math.Round( ADValueToI50A( (byte)rawData[EADR_PRESSVALUE_MIN_PROJECT] ), 2 ) );
+                    Daten.DruckStatistik.MinInBar = (float)( Math.Round( ADValueToI50A( rawData[EADR_PRESSVALUE_MIN_PROJECT] ), 2 ) );
                     Daten.DruckStatistik.MeanInBar = (float)( Math.Round( ADValueToI50A( (float)Mean2 ), 2 ) );
-                    Daten.DruckStatistik.MaxInBar = (float)( Math.Round( ADValueToI50A( (byte)rawData[EADR_PRESSVALUE_MAX_PROJECT] ), 2 ) );
+                    Daten.DruckStatistik.MaxInBar = (float)( Math.Round( ADValueToI50A( rawData[EADR_PRESSVALUE_MAX_PROJECT] ), 2 ) );
                     Daten.DruckStatistik.StdDeviationInBar = (float)Math.Round( ADValueToI50A( (float)Math.Sqrt(
                         ( EKDataTypeConverter.BigToLittle( BitConverter.ToUInt32( rawData, EADR_PRESSVALUE_SUM_POW2_PROJECT ) ) - Mean2 * Mean2 * PressAnzahlDelta ) /
                         PressAnzahlDelta ) ), 2 );

@@ -402,7 +402,7 @@ namespace obdaVo.Model.EKDevices {
             if (!offset) {
                 // Without offset the raw value is a plain difference, raw / 9.25, so 37 gives 4.0
                 // bar. This matches P20BarToADValue(p20, false).
-                return (float)(float)Math.Round(advalue / new decimal(9.25), 1);
+                return (float)Math.Round(advalue / new decimal(9.25), 1);
             } else {
                 return this.ADValueToP20Bar(advalue);
             }
@@ -1479,7 +1479,7 @@ namespace obdaVo.Model.EKDevices {
             ap.Presample = (short)(rawData[36] * 256 + rawData[37]);
             ap.Zerogap = rawData[38];
             ap.Lowgap = (short)(rawData[39] * 256 + rawData[40]);
-            ap.Bonus = (byte)rawData[41];
+            ap.Bonus = rawData[41];
             ap.Pressmax = EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(rawData, 80));
 
             ap.Presslimit = rawData[42];
@@ -1503,14 +1503,14 @@ namespace obdaVo.Model.EKDevices {
                 ap.FuseAD = I50AToADValue_Standard(this.ADValueToI50A(rawData[9]));
             }
 
-            ap.Device = (byte)rawData[0x75];
+            ap.Device = rawData[0x75];
 
             ap.Presample = (short)(rawData[36] * 256 + rawData[37]);
             // Replaces the earlier assignment: the stored Sampledelay is byte 34 times 10, and
             // byte 35 is not kept.
             ap.Sampledelay = (short)(rawData[34] * 10);
 
-            ap.MinPressure = (byte)rawData[0x88];
+            ap.MinPressure = rawData[0x88];
             ap.OffsetLo = rawData[0x89];
             ap.Tempmin = rawData[119];
             ap.Tempmax = rawData[120];
@@ -1518,33 +1518,33 @@ namespace obdaVo.Model.EKDevices {
             ap.LowerLimit = (short)(rawData[0x86] * 256 + rawData[0x87]);
             ap.UpperLimit = (short)(rawData[0x8a] * 256 + rawData[0x8b]);
 
-            ap.AkkuSampleStoppCount = (byte)rawData[0xd5];
-            ap.SpotLed = (byte)rawData[0x000e];
-            ap.SpotLEDToggleEnable = (byte)rawData[0xd4];
+            ap.AkkuSampleStoppCount = rawData[0xd5];
+            ap.SpotLed = rawData[0x000e];
+            ap.SpotLEDToggleEnable = rawData[0xd4];
 
-            ap.DelayReaction = (byte)rawData[0x000f];
+            ap.DelayReaction = rawData[0x000f];
             ap.MaxFalsePressing = rawData[131];
 
-            ap.Rd1time = (byte)rawData[0x8d];
-            ap.Rd1pressure = (byte)rawData[0x8e];
-            ap.ShutoffBRestart = (byte)rawData[0xa7];
-            ap.ShutoffMotorDelay = (byte)rawData[0xa6];
-            ap.AutoShutoff = (byte)rawData[0xa5];
-            ap.ShutoffPressure = (byte)rawData[0xa4];
-            ap.Shutoff4CurrentCons = (byte)rawData[EADR_SHUTOFF4_CURRENT_CONSUMPTION];
+            ap.Rd1time = rawData[0x8d];
+            ap.Rd1pressure = rawData[0x8e];
+            ap.ShutoffBRestart = rawData[0xa7];
+            ap.ShutoffMotorDelay = rawData[0xa6];
+            ap.AutoShutoff = rawData[0xa5];
+            ap.ShutoffPressure = rawData[0xa4];
+            ap.Shutoff4CurrentCons = rawData[EADR_SHUTOFF4_CURRENT_CONSUMPTION];
 
-            ap.SmartDeviceType = (byte)rawData[0x84];
-            ap.RLS = (byte)rawData[0x85];
+            ap.SmartDeviceType = rawData[0x84];
+            ap.RLS = rawData[0x85];
 
-            ap.Algo2maxPressure = (byte)rawData[0x8c];
+            ap.Algo2maxPressure = rawData[0x8c];
             ap.MaxFalsePressing = rawData[131];
             ap.MaxRunbackTime = rawData[0xd2];
-            ap.Ventil = (byte)rawData[0xd3];
+            ap.Ventil = rawData[0xd3];
 
-            ap.SpotLEDToggleEnable = (byte)rawData[0xd4];
-            ap.AkkuSampleStoppCount = (byte)rawData[0xd5];
-            ap.PressMeanValCount = (byte)rawData[0xd6];
-            ap.MotorAsValve = (byte)rawData[0xd7];
+            ap.SpotLEDToggleEnable = rawData[0xd4];
+            ap.AkkuSampleStoppCount = rawData[0xd5];
+            ap.PressMeanValCount = rawData[0xd6];
+            ap.MotorAsValve = rawData[0xd7];
             ap.ValveAlwaysOn = rawData[245];
 
             ap.BerstDruck = (ushort)(rawData[0xd9] * 256 + rawData[0xda]);
@@ -1869,9 +1869,9 @@ namespace obdaVo.Model.EKDevices {
                     ret.RTCModeEnabled = Convert.ToBoolean(rawData[1153]);
                 }
                 ret.ServiceIntervalInDays = EKDataTypeConverter.BigToLittle(BitConverter.ToUInt16(rawData, 1154));
-                ret.BonusInDays = (byte)rawData[1156];
-                ret.TimeZoneIndex = (byte)rawData[1157];
-                ret.DayCounterStartAfterCrimps = (byte)rawData[1158];
+                ret.BonusInDays = rawData[1156];
+                ret.TimeZoneIndex = rawData[1157];
+                ret.DayCounterStartAfterCrimps = rawData[1158];
                 ret.Timeformat = (TimeFormat)rawData[1159];
 
                 ret.DayCounterDeltaTimestampUTC = EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(rawData, 1164));
