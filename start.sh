@@ -9,7 +9,7 @@ set -euo pipefail
 cd "$(dirname "$0")"
 make -s -C stubs/xpress
 dotnet build -v q -nologo obdaVo.sln >/dev/null
-exe=002_obdaVo/bin/Debug/net48/obdaVo.exe
+exe=obdaVo/bin/Debug/net48/obdaVo.exe
 export MONO_IOMAP=all
 unset XPRESS_PG2_DEVICE
 case "${1:-}" in

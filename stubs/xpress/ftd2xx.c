@@ -1,6 +1,6 @@
 /*
  * libftd2xx.so stand-in: emulates a PGA1 programming adapter (FTDI chip) with a
- * tool behind it, for PG1Communication (003_XPressUSBCommunication).
+ * tool behind it, for PG1Communication (XPressUSBCommunication).
  *
  * This is NOT the FTDI driver and NOT the maker's adapter protocol. It provides
  * only the D2XX functions PG1Communication calls, with the argument sizes that

@@ -1,6 +1,6 @@
 /*
  * xpress-pg2: stand-in for a PG2 programming adapter (USB HID) with a tool
- * behind it, for HIDCommunication (003_XPressUSBCommunication).
+ * behind it, for HIDCommunication (XPressUSBCommunication).
  *
  * This is NOT the maker's adapter or protocol. It opens a pseudo-terminal in
  * raw mode, prints the slave's path (stdout, and a file with -o) and answers

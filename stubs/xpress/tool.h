@@ -3,8 +3,8 @@
  *
  * This is NOT the maker's firmware or protocol. It is a small emulation written
  * from what the obdaVo program reads and writes (the models under
- * 002_obdaVo/src/Model/EKDevices and the adapter classes in
- * 003_XPressUSBCommunication), so that the program and its tests have a tool
+ * obdaVo/src/Model/EKDevices and the adapter classes in
+ * XPressUSBCommunication), so that the program and its tests have a tool
  * to talk to. libftd2xx.so (PGA1 adapter) and xpress-pg2 (PG2 adapter) share it.
  *
  * The tool's memory is a file holding the memory image. When the file is

@@ -159,7 +159,7 @@ namespace obdaVo.Tests
         {
             for (DirectoryInfo d = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); d != null; d = d.Parent)
             {
-                string example = Path.Combine(d.FullName, "002_obdaVo", "examples", "Parameter.par");
+                string example = Path.Combine(d.FullName, "obdaVo", "examples", "Parameter.par");
                 if (File.Exists(example))
                 {
                     string copy = Path.Combine(Path.GetTempPath(), "obdaVo-" + Guid.NewGuid().ToString("N") + ".par");
@@ -167,7 +167,7 @@ namespace obdaVo.Tests
                     return copy;
                 }
             }
-            throw new FileNotFoundException("002_obdaVo/examples/Parameter.par");
+            throw new FileNotFoundException("obdaVo/examples/Parameter.par");
         }
 
         /// <summary>
