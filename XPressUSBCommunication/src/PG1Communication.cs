@@ -613,7 +613,6 @@ namespace XPressUSBCommunication
 
 			errmsg = "";
 
-			dwListDescFlags = 0;
 			dwListDescFlags = FT_OPEN_BY_DESCRIPTION | FT_LIST_BY_INDEX;
 
 

@@ -199,8 +199,7 @@ namespace obdaVo.Presenter
         /// </summary>
         private void XPressWinPresenter_RaiseProgrammierFortschrittEvent(object sender, ProgrammierungFortschirttEventArgs e)
         {
-            float fortschritt = 0;
-            fortschritt = (float)e.BlockAktuell / (float)e.BlocksGesamt;
+            float fortschritt = (float)e.BlockAktuell / (float)e.BlocksGesamt;
             view.SetConntectBar(fortschritt);
         }
 
@@ -1051,8 +1050,7 @@ namespace obdaVo.Presenter
         /// </summary>
         public void btnSamples_Click(object sender, EventArgs e)
         {
-            IEKDeviceModel devModel = null;
-            devModel = devicePresenter.getModel();
+            IEKDeviceModel devModel = devicePresenter.getModel();
 
             XPressWin.Samples _samplesForm = new XPressWin.Samples(usbCom, devModel, Properties.Settings.Default.DruckPSI, devicePresenter);
             if (_samplesForm.DialogResult != DialogResult.Cancel)

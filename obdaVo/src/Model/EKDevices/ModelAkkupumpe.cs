@@ -867,8 +867,7 @@ namespace obdaVo.Model.EKDevices
                         data.EndDatum = DateTime.Now;
                     }
 
-                    uint fails = 0;
-                    fails = EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(rawData, 436));
+                    uint fails = EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(rawData, 436));
                     double medltemp = ((double)EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(rawData, 432))) / fails;
                     data.DruckStatistik.MinInBar = ADValueToP750Bar(rawData[440]);
                     data.DruckStatistik.MeanInBar = ADValueToP750Bar(medltemp);

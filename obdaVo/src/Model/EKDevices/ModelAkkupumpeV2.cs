@@ -315,7 +315,6 @@ namespace obdaVo.Model.EKDevices
 					// NaN, which the converter turns into 0.
 					p_v.PressureValuesStatisticDelta.StdDeviationInBar = ADValueToP750Bar(Math.Sqrt((EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(this.rawData, 160)) - Mean * Mean * Samples) / Samples), false);
 
-					Samples = 0;
 					Samples = this.rawData[228] * (uint)256 + this.rawData[229];
 					Samples += this.rawData[238] * (uint)65536;
 					Mean = (double)EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(this.rawData, 224)) / Samples;
@@ -1264,8 +1263,7 @@ namespace obdaVo.Model.EKDevices
 					// The project sample count is a full 32-bit field at 436..439, unlike the
 					// split 24-bit counters of the pressure statistics. The sum is at 432, min at
 					// 440, max at 442 and the sum of squares at 443.
-					uint Samples = 0;
-					Samples = EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(this.rawData, 436));
+					uint Samples = EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(this.rawData, 436));
 					double Mean = (double)EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(this.rawData, 432)) / Samples;
 
 					projekt.DruckStatistik.MinInBar = ADValueToP750Bar(this.rawData[440]);

@@ -480,8 +480,7 @@ namespace obdaVo.Model.EKDevices
                 // minor. Older firmware gets a default struct.
                 if (FW.Maj > 1 || (FW.Min >= 42 && FW.Maj == 1))
                 {
-                    UInt32 PressAnzahlDelta = 0;
-                    PressAnzahlDelta = EKDataTypeConverter.ToUInt24(rawData, EADR_PRESSCOUNTER_DELTA);
+                    UInt32 PressAnzahlDelta = EKDataTypeConverter.ToUInt24(rawData, EADR_PRESSCOUNTER_DELTA);
 
                     // Mean in raw AD units. With a press count of zero the float division yields
                     // NaN or infinity, and that carries into the mean and deviation.
@@ -1134,8 +1133,7 @@ namespace obdaVo.Model.EKDevices
                     Daten.PressDaten.Samples = EKDataTypeConverter.BigToLittle( BitConverter.ToUInt32( rawData, 344 ) );
                     Daten.PressDaten.WorkingHours = (float)( Daten.PressDaten.Samples * ( EK108Parameter.StandardParameter.SampleRateInMs / 1000.0d / 3600.0d ) );
 
-                    UInt32 PressAnzahlDelta = 0;
-                    PressAnzahlDelta = EKDataTypeConverter.ToUInt24( rawData, EADR_PRESSCOUNTER_PROJECT );
+                    UInt32 PressAnzahlDelta = EKDataTypeConverter.ToUInt24( rawData, EADR_PRESSCOUNTER_PROJECT );
 
                     double Mean2 = (double)EKDataTypeConverter.BigToLittle( BitConverter.ToUInt32( rawData, 368 ) ) / (double)PressAnzahlDelta;
 

@@ -1057,8 +1057,7 @@ namespace obdaVo.Model.EKDevices
                 projektData.PressDaten.WorkingHours = (float)(projektData.PressDaten.Samples * ((4.0 / 1000) / (60 * 60)));
                 projektData.PressungenTotalZaehlerstandProjektStart = BitConverter.ToUInt32(rawData, EADR_DATA_PROJECT_CRIMPCOUNT_START);
 
-                uint press = 0;
-                press = BitConverter.ToUInt32(rawData, EADR_DATA_PROJECT_CRIMPCOUNT);
+                uint press = BitConverter.ToUInt32(rawData, EADR_DATA_PROJECT_CRIMPCOUNT);
                 // With a project count of zero this double division is 0/0 or x/0, so mittelwert
                 // becomes NaN or infinity.
                 double mittelwert = (double)BitConverter.ToUInt32(rawData, EADR_DATA_PROJECT_CURRENT_SUM) / (double)press;
@@ -1153,8 +1152,7 @@ namespace obdaVo.Model.EKDevices
 
                 temp = new Mini108StatisticInfoStruct();
 
-                uint press = 0;
-                press = BitConverter.ToUInt32(rawData, EADR_DATA_DELTA_CRIMPCOUNT);
+                uint press = BitConverter.ToUInt32(rawData, EADR_DATA_DELTA_CRIMPCOUNT);
                 // Same statistics as the project view, but in float. A delta count of zero makes
                 // this NaN or infinity.
                 float mittelwert = (float)BitConverter.ToUInt32(rawData, EADR_DATA_DELTA_CURRENT_SUM) / (float)press;

@@ -194,8 +194,7 @@ namespace obdaVo.Model.EKDevices {
             get {
                 PressureVal iPressureValues = new PressureVal(5);
                 try {
-                    uint anzahlpressungen = 0;
-                    anzahlpressungen = (uint)(rawData[0x99] * 256 + rawData[0x9a]);
+                    uint anzahlpressungen = (uint)(rawData[0x99] * 256 + rawData[0x9a]);
                     // Byte 0xEF extends the 16-bit count at 0x99/0x9A as bits 16..23. Example:
                     // 0xEF 1, 0x99 0x02 and 0x9A 0x10 give 66064.
                     anzahlpressungen += rawData[0xef] * 65536u;
@@ -216,7 +215,6 @@ namespace obdaVo.Model.EKDevices {
                     wrms = Math.Sqrt((EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(rawData, 160)) - (mean * mean * anzahlpressungen)) / anzahlpressungen);
                     iPressureValues.PressureValuesStatisticDelta.StdDeviationInBar = this.ADValueToP750Bar(wrms, false);
 
-                    anzahlpressungen = 0;
                     anzahlpressungen = (uint)(rawData[0xe4] * 256 + rawData[0xe5]);
                     // The total count takes its high byte from 0xEE only when firmware major
                     // (0xF7) is exactly 1 and the byte is below 0xFF; otherwise the count stays
@@ -647,8 +645,7 @@ namespace obdaVo.Model.EKDevices {
         }
 
         private float ADValueToP750Bar(double advalue) {
-            float returnvalue = 0;
-            returnvalue = (float)Math.Round(((float)advalue - 25.0) * 3.7688442211055277, 1);
+            float returnvalue = (float)Math.Round(((float)advalue - 25.0) * 3.7688442211055277, 1);
             if ((returnvalue < 0) || (float.IsInfinity(returnvalue)) || (float.IsNaN(returnvalue))) {
                 returnvalue = 0;
             }
@@ -1099,8 +1096,7 @@ namespace obdaVo.Model.EKDevices {
                     }
 
                     #region DruckStatistik
-                    uint anzahlpressungen = 0;
-                    anzahlpressungen = EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(rawData, 0x1B4));
+                    uint anzahlpressungen = EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(rawData, 0x1B4));
                     // Same mean and deviation formulas as PressureValues. With zero project
                     // presses the result is NaN and ends up as 0 bar.
                     double mean = (double)EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(rawData, 0x1B0)) / (double)anzahlpressungen;
