@@ -446,8 +446,8 @@ namespace obdaVo.Presenter
 
         public void Dispose()
         {
-            // Resumes only if the tick handler has not already resumed communication. This avoids a second
-            // ResumeCommunication.
+            // Resumes only if the tick handler has not already resumed communication. This avoids
+            // a second ResumeCommunication.
             if (wait4samples == true || connectTimer.Enabled)
             {
                 usbCom.ResumeCommunication();       // unlock as we won't read samples anymore

@@ -611,6 +611,10 @@ namespace obdaVo.Model.EKDevices {
                 return I10AToADValue_Mini108PT(i10A);
             }
 
+            return I10AToADValue_Standard(i10A);
+        }
+
+        private byte I10AToADValue_Standard(decimal i10A) {
             return (byte)Math.Round((double)i10A * 202.0 / 10.0);
         }
 
@@ -618,19 +622,15 @@ namespace obdaVo.Model.EKDevices {
             return (byte)Math.Round((double)i50A * 154.0 / 50.0);
         }
 
-        private static byte I10AToADValue_Standard(float i10A) {
-            return (byte)Math.Round(i10A * 202.0 / 10.0);
-        }
-
-        private static byte I50AToADValue_Standard(float i50A) {
-            return (byte)Math.Round(i50A * 188.0 / 50.0);
-        }
-
         public byte I50AToADValue(decimal i50A) {
             if (rawData[0x76] == 8) {
                 return I50AToADValue_Mini108PT(i50A);
             }
 
+            return I50AToADValue_Standard(i50A);
+        }
+
+        private byte I50AToADValue_Standard(decimal i50A) {
             return (byte)Math.Round((double)i50A * 188.0 / 50.0);
         }
 
@@ -1487,16 +1487,16 @@ namespace obdaVo.Model.EKDevices {
             // The parameter set keeps current AD values on the standard scale.
             if (rawData[0x76] == 8) {
                 if (this.rawData[117] == 1) {
-                    ap.IborderAD = I10AToADValue_Standard(this.ADValueToI10A(rawData[32]));
-                    ap.Iborder2AD = I10AToADValue_Standard(this.ADValueToI10A(rawData[33]));
+                    ap.IborderAD = I10AToADValue_Standard((decimal)this.ADValueToI10A(rawData[32]));
+                    ap.Iborder2AD = I10AToADValue_Standard((decimal)this.ADValueToI10A(rawData[33]));
                 } else {
-                    ap.IborderAD = I50AToADValue_Standard(this.ADValueToI50A(rawData[32]));
-                    ap.Iborder2AD = I50AToADValue_Standard(this.ADValueToI50A(rawData[33]));
+                    ap.IborderAD = I50AToADValue_Standard((decimal)this.ADValueToI50A(rawData[32]));
+                    ap.Iborder2AD = I50AToADValue_Standard((decimal)this.ADValueToI50A(rawData[33]));
                 }
-                ap.Idleoffset = I10AToADValue_Standard(this.ADValueToI10A(rawData[44]));
-                ap.Calibmax = I10AToADValue_Standard(this.ADValueToI10A(rawData[45]));
-                ap.Calibmin = I10AToADValue_Standard(this.ADValueToI10A(rawData[46]));
-                ap.FuseAD = I50AToADValue_Standard(this.ADValueToI50A(rawData[9]));
+                ap.Idleoffset = I10AToADValue_Standard((decimal)this.ADValueToI10A(rawData[44]));
+                ap.Calibmax = I10AToADValue_Standard((decimal)this.ADValueToI10A(rawData[45]));
+                ap.Calibmin = I10AToADValue_Standard((decimal)this.ADValueToI10A(rawData[46]));
+                ap.FuseAD = I50AToADValue_Standard((decimal)this.ADValueToI50A(rawData[9]));
             }
 
             ap.Device = rawData[0x75];
