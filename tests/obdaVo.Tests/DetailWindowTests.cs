@@ -127,7 +127,7 @@ namespace obdaVo.Tests
             Assert.Equal(ToolImage.Total, info.AnzahlPressungenTotal);
             Assert.Equal(ToolImage.MaxPress, info.ServiceIntervall);
             if (type == GeraeteKlassen.EK22)
-                Assert.Equal(new byte[] { 204, 20 }, new[] { data[45], data[46] });    // calibration kept
+                Assert.Equal(new byte[] { 204, 47 }, new[] { data[45], data[46] });    // calibration kept
         }
 
         /// <summary>

@@ -101,7 +101,7 @@ namespace obdaVo.Tests
                     if (type == GeraeteKlassen.EK22)
                     {
                         m[126] = 3;                   // < 96: EK22
-                        m[45] = 204; m[46] = 20;      // calibration 8 A, 0.8 A
+                        m[45] = 204; m[46] = 47;      // calibration 8 A, 1.84 A
                     }
                     else
                     {

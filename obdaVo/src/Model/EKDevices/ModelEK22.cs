@@ -385,8 +385,8 @@ namespace obdaVo.Model.EKDevices
                 e.PressLimit = Convert.ToBoolean(rawData[42]);
                 e.IdleOffset = rawData[44];
                 e.IdleShut = Convert.ToBoolean(rawData[43]);
-                e.CalibMax = Convert.ToSingle(Math.Round(ADValueToI10A(rawData[45]),1));
-                e.CalibMin = Convert.ToSingle(Math.Round(ADValueToI10A(rawData[46]),1));
+                e.CalibMax = Convert.ToSingle(ADValueToI10A(rawData[45]));
+                e.CalibMin = Convert.ToSingle(ADValueToI10A(rawData[46]));
 
                 return e;
             }
