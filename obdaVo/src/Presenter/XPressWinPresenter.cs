@@ -1117,8 +1117,7 @@ namespace obdaVo.Presenter
                 //Lesen
                 devicePresenter.GetValues();
                 // Schreiben
-                bool bWriteOk = false;
-                bWriteOk = WriteDevice(devicePresenter.DatenInGeraetSchreiben(DateTime.Now, DateTime.Now, false));
+                bool bWriteOk = WriteDevice(devicePresenter.DatenInGeraetSchreiben(DateTime.Now, DateTime.Now, false));
                 // The tool clock is set only when the write succeeded, the reset box is ticked and
                 // the tool has an RTC. SetRTCTotalTime runs only after the clock was set.
                 if (bWriteOk)

@@ -199,11 +199,10 @@ namespace obdaVo.View
     
     private void AkkuV2_Pressen_Oeffnungsautomaitk_Variante_SelectedIndexChanged(object sender, EventArgs e)
     {
-      byte index = (byte)0;
       // The program number comes from the last character of the control name, so names must end in
       // a single digit 1 to 6. For example, "..._Prog3" gives 3 and then index 2. A non-digit last
       // character makes byte.Parse throw.
-      index = byte.Parse(((ComboBox)sender).Name.Substring(((ComboBox)sender).Name.Length - 1));
+      byte index = byte.Parse(((ComboBox)sender).Name.Substring(((ComboBox)sender).Name.Length - 1));
       index--;
       // Variants 0, 3, 4 and 5 hide the lowering rate and holding pressure. Any other index,
       // including -1 when nothing is selected, shows them.

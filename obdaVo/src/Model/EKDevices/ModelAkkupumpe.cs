@@ -193,11 +193,10 @@ namespace obdaVo.Model.EKDevices
                     //Wir brauchen komplexe casts, bitte IMMER alle Datentypen gemaess Package-Format beibehalten
 
                     //Statistiken
-                    uint fails = 0;
                     // Every field in the image is big-endian. Single bytes are shifted together by
                     // hand, and 32-bit values go through BitConverter (host order) and then
                     // BigToLittle.
-                    fails = (uint)((rawData[153] << 8) + rawData[154]);
+                    uint fails = (uint)((rawData[153] << 8) + rawData[154]);
                     fails += (uint)rawData[239] << 16;
                     // Bytes 153–154 hold the low 16 bits of the delta press count and byte 239 the
                     // high 8, giving a 24-bit count. The mean is the 32-bit big-endian sum at 149
@@ -630,11 +629,9 @@ namespace obdaVo.Model.EKDevices
 
         public float ADValueToP750Bar10Bit(ushort advalue)
         {
-            float p750 = 0;
-
             // The factor is 750 / 798. The scale runs from raw 100 (0 bar) to raw 898 (750 bar).
             // Negative, NaN and infinite results become 0.
-            p750 = (float)Math.Round(0.93984962406015037593984962406015 * (advalue - 100.0), 1);
+            float p750 = (float)Math.Round(0.93984962406015037593984962406015 * (advalue - 100.0), 1);
             if (p750 < 0 || float.IsInfinity(p750) || float.IsNaN(p750)) p750 = 0.0f;
             return p750;
         }
@@ -645,11 +642,9 @@ namespace obdaVo.Model.EKDevices
         /// <returns></returns>
         public float ADValueToP750Bar(double advalue)
         {
-            float p750 = 0;
-
             // The factor is 750 / 199. The scale runs from raw 25 (0 bar) to raw 224 (750 bar).
             // This overload takes averaged values that are not whole numbers.
-            p750 = (float)Math.Round(3.7688442211055276381909547738693 * ((float)advalue - 25.0), 1);
+            float p750 = (float)Math.Round(3.7688442211055276381909547738693 * ((float)advalue - 25.0), 1);
             if (p750 < 0 || float.IsInfinity(p750) || float.IsNaN(p750)) p750 = 0.0f;
             return p750;
         }
@@ -675,9 +670,7 @@ namespace obdaVo.Model.EKDevices
 
         public float ADValueToP750Bar(byte advalue)
         {
-            float p750 = 0;
-
-            p750 = (float)Math.Round(3.768844221105527638190954774 * (advalue - 25.0), 1);
+            float p750 = (float)Math.Round(3.768844221105527638190954774 * (advalue - 25.0), 1);
             if (p750 < 0 || float.IsInfinity(p750) || float.IsNaN(p750)) p750 = 0.0f;
             return p750;
         }

@@ -293,12 +293,10 @@ namespace obdaVo.Model.EKDevices
 				PressureVal p_v = new PressureVal(5);
 				try
 				{
-					uint Samples = 0;
-
 					// The delta sample count is 24 bits split across the image: byte 239 is the
 					// high byte, and 153..154 are the middle and low bytes. Example: 239 = 2, 153
 					// = 1, 154 = 0 gives 2 * 65536 + 256 = 131328.
-					Samples = this.rawData[153] * (uint)256 + this.rawData[154];
+					uint Samples = this.rawData[153] * (uint)256 + this.rawData[154];
 					Samples += this.rawData[239] * (uint)65536;
 					// With zero samples this double division gives NaN or Infinity instead of
 					// throwing. ADValueToP750Bar then turns the mean into 0 bar.
@@ -913,10 +911,8 @@ namespace obdaVo.Model.EKDevices
 		}
 		public float ADValueToP750Bar10Bit(ushort advalue)
 		{
-			float bar = 0;
-
 			// Raw values below 100 would give negative pressure and are reported as 0.
-			bar = (float)Math.Round((750.0 - 0.0) / (798 - 0) * (advalue - 100.0), 1);
+			float bar = (float)Math.Round((750.0 - 0.0) / (798 - 0) * (advalue - 100.0), 1);
 			if (bar < 0 || float.IsInfinity(bar) || float.IsNaN(bar))
 			{
 				bar = 0;
@@ -937,9 +933,7 @@ namespace obdaVo.Model.EKDevices
 		}
 		public float ADValueToP750Bar(double advalue)
 		{
-			float bar = 0;
-
-			bar = (float)Math.Round((750.0 - 0.0) / (199.0 - 0) * ((float)advalue - 25.0), 1);
+			float bar = (float)Math.Round((750.0 - 0.0) / (199.0 - 0) * ((float)advalue - 25.0), 1);
 			if (bar < 0 || float.IsInfinity(bar) || float.IsNaN(bar))
 			{
 				bar = 0;
@@ -969,9 +963,7 @@ namespace obdaVo.Model.EKDevices
 		}
 		public float ADValueToP750Bar(byte advalue)
 		{
-			float bar = 0;
-
-			bar = (float)Math.Round((750.0 - 0.0) / (199.0 - 0) * (advalue - 25.0), 1);
+			float bar = (float)Math.Round((750.0 - 0.0) / (199.0 - 0) * (advalue - 25.0), 1);
 			if (bar < 0 || float.IsInfinity(bar) || float.IsNaN(bar))
 			{
 				bar = 0;

@@ -173,8 +173,6 @@ namespace obdaVo.Model.EKDevices
                 // 27 untouched.
                 string s = value.MaintDate.ToString("ddMMyy");
                 char[] ca = s.ToCharArray(0, 6 );
-
-                ca = s.ToCharArray(0, 6);
                 for (int i = 0; i < 6; i++)
                 {
                     rawData[16 + i] = (byte)ca[i];

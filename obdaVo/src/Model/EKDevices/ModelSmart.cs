@@ -359,11 +359,10 @@ namespace obdaVo.Model.EKDevices {
         }
 
         public float ADValueToP750Bar(byte advalue) {
-            float returnvalue = 0;
             // 3.7688442211055277 is 750/199, the inverse of P750BarToADValue: raw 25 is 0 bar and
             // raw 224 is 750 bar. Raw values below 25 give negative results, which are clamped to
             // 0.
-            returnvalue = (float)Math.Round((advalue - 25) * 3.7688442211055277, 1);
+            float returnvalue = (float)Math.Round((advalue - 25) * 3.7688442211055277, 1);
             if ((returnvalue < 0) || (float.IsInfinity(returnvalue)) || (float.IsNaN(returnvalue))) {
                 returnvalue = 0;
             }
@@ -371,10 +370,9 @@ namespace obdaVo.Model.EKDevices {
         }
 
         public float ADValueToP750Bar10Bit(ushort advalue) {
-            float returnvalue = 0;
             // 0.9398496240601504 is 750/798: raw 100 is 0 bar and raw 898 is 750 bar. Unlike the
             // 8-bit variant there is no clamp, so raw 0 gives -94.0 bar.
-            returnvalue = (float)Math.Round((advalue - 100) * 0.9398496240601504, 1);
+            float returnvalue = (float)Math.Round((advalue - 100) * 0.9398496240601504, 1);
             return returnvalue;
         }
 
@@ -389,10 +387,9 @@ namespace obdaVo.Model.EKDevices {
         }
 
         private float ADValueToP20Bar(byte advalue) {
-            float returnvalue = 0;
             // -0.10810810810810811 is -20/185: raw 224 is 0 bar and raw 39 is 20 bar. The pressure
             // falls as the raw value rises, and raw values above 224 give negative bar.
-            returnvalue = (float)Math.Round(-0.10810810810810811 * ((float)advalue - 224.0), 1);
+            float returnvalue = (float)Math.Round(-0.10810810810810811 * ((float)advalue - 224.0), 1);
             return returnvalue;
         }
 
