@@ -260,7 +260,7 @@ namespace EKClasses
         /// </summary>
         public float ADValueToI10A(byte advalue)
         {
-            return (float)(0.04950495049504951 * (double)advalue);
+            return (float)(0.04950495049504951 * advalue);
         }
 
         /// <summary>
@@ -269,7 +269,7 @@ namespace EKClasses
         /// </summary>
         public float ADValueToI50A(byte advalue)
         {
-            return (float)(0.26595744680851063 * (double)advalue);
+            return (float)(0.26595744680851063 * advalue);
         }
 
         /// <summary>
@@ -306,7 +306,7 @@ namespace EKClasses
         /// </summary>
         public float ADValueToU(byte advalue)
         {
-            return (float)advalue / 8.278996f;
+            return advalue / 8.278996f;
         }
 
         /// <summary>
@@ -316,7 +316,7 @@ namespace EKClasses
         /// </summary>
         public float ADValueToP750Bar(byte advalue)
         {
-            return (float)Math.Round(3.7688442211055277 * ((double)advalue - 25.0), 1);
+            return (float)Math.Round(3.7688442211055277 * (advalue - 25.0), 1);
         }
         /// <summary>
         /// Same 750 bar scale on a 10-bit reading. The offset is 100 counts and the slope is
@@ -324,7 +324,7 @@ namespace EKClasses
         /// </summary>
         public float ADValueToP750Bar10Bit(short advalue)
         {
-            return (float)Math.Round(0.9398496240601504 * ((double)advalue - 100.0), 1);
+            return (float)Math.Round(0.9398496240601504 * (advalue - 100.0), 1);
         }
         /// <summary>
         /// Double overload of the 8-bit 750 bar scale. The input is narrowed to float before the
@@ -352,7 +352,7 @@ namespace EKClasses
         /// </summary>
         public float ADValueToP20Bar(byte advalue)
         {
-            return (float)Math.Round(-0.10810810810810811 * ((double)advalue - 224.0), 1);
+            return (float)Math.Round(-0.10810810810810811 * (advalue - 224.0), 1);
         }
         /// <summary>
         /// With offset false, this uses a plain division by 9.25 with no inverted offset. The
@@ -361,7 +361,7 @@ namespace EKClasses
         public float ADValueToP20Bar(byte advalue, bool offset)
         {
             if (!offset)
-                return (float)Math.Round((Decimal)advalue / new Decimal(925, 0, 0, false, (byte)2), 1);
+                return (float)Math.Round(advalue / new Decimal(925, 0, 0, false, 2), 1);
             else
                 return ADValueToP20Bar(advalue);
         }
@@ -396,7 +396,7 @@ namespace EKClasses
         public byte P20BarToADValue(Decimal p20, bool offset)
         {
             if (!offset)
-                return Convert.ToByte((p20 * new Decimal(925, 0, 0, false, (byte)2)));
+                return Convert.ToByte((p20 * new Decimal(925, 0, 0, false, 2)));
             else
                 return P20BarToADValue(p20);
         }
@@ -1513,27 +1513,27 @@ namespace EKClasses
 
         public float ADValueToP750Bar(byte advalue)
         {
-            return (float)Math.Round(3.7688442211055277 * ((double)advalue - 25.0), 1);
+            return (float)Math.Round(3.7688442211055277 * (advalue - 25.0), 1);
         }
 
         public float ADValueToP20Bar(byte advalue)
         {
-            return (float)Math.Round(-0.10810810810810811 * ((double)advalue - 224.0), 1);
+            return (float)Math.Round(-0.10810810810810811 * (advalue - 224.0), 1);
         }
 
         public float ADValueToI50A(byte advalue)
         {
-            return (float)(0.26595744680851063 * (double)advalue);
+            return (float)(0.26595744680851063 * advalue);
         }
 
         public float ADValueToI10A(byte advalue)
         {
-            return (float)(0.04950495049504951 * (double)advalue);
+            return (float)(0.04950495049504951 * advalue);
         }
 
         public float ADValueToU(byte advalue)
         {
-            return (float)advalue / 8.278996f;
+            return advalue / 8.278996f;
         }
 
         public string DateNowEN

@@ -602,7 +602,7 @@ namespace XPressUSBCommunication
 				return false;
 			} // if
 
-			return (Math.Abs((long)timestamp - (long)dtUnixTimeStamp) <= 2) && (timezone == timezoneID);
+			return (Math.Abs(timestamp - (long)dtUnixTimeStamp) <= 2) && (timezone == timezoneID);
 		} // SetRTC
 
 		public bool SetRTCWithoutCheck(uint dtUnixTimeStamp, byte timezoneID)

@@ -344,7 +344,7 @@ namespace XPressUSBCommunication
 				blocksize = 256;		// EK22-SMART
 				// Offset 118 above 3 is what GetBuffer takes as "second 128-byte block valid", so
 				// a buffer written this way reads back with both blocks checked.
-				data_buffer[118] = (byte)4;
+				data_buffer[118] = 4;
 			} // if
 
 			uint blocks;
@@ -360,7 +360,7 @@ namespace XPressUSBCommunication
 					trxdata[cnt] = data_buffer[cnt + loop * blocksize];
 				} // for
 
-				if (!WriteCommand(ref trxdata, (uint)(blocksize), wait_ok, out errmsg))
+				if (!WriteCommand(ref trxdata, blocksize, wait_ok, out errmsg))
 				{
 					return 2; // Write command failed
 				} // if

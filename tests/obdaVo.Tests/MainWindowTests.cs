@@ -246,7 +246,7 @@ namespace obdaVo.Tests
                 Assert.True(DeviceStandIn.ChecksumsValid(memory, memory.Length));
                 if (pg2)
                 {
-                    Assert.InRange((long)DeviceStandIn.BigEndian32(memory, 1164), UnixNow() - 5, UnixNow() + 5);   // service mark
+                    Assert.InRange(DeviceStandIn.BigEndian32(memory, 1164), UnixNow() - 5, UnixNow() + 5);   // service mark
                 }
                 Assert.True(PumpUntil(() => ((IXPressWin)window).PressDelta == 0 && IsConnected(window), ConnectTimeoutMs));
                 Assert.Equal(12u, ((IXPressWin)window).PressTotal);
@@ -313,7 +313,7 @@ namespace obdaVo.Tests
                 byte[] memory = pg2.Memory;
                 Assert.Equal(1, memory[0x180]);
                 Assert.Equal("Bridge 7", Encoding.ASCII.GetString(memory, 0x300, 31).TrimEnd());
-                Assert.InRange((long)DeviceStandIn.BigEndian32(memory, 1168), UnixNow() - 5, UnixNow() + 5);   // project mark
+                Assert.InRange(DeviceStandIn.BigEndian32(memory, 1168), UnixNow() - 5, UnixNow() + 5);   // project mark
                 Assert.True(DeviceStandIn.ChecksumsValid(memory, 1280));
                 Assert.True(PumpUntil(() => Ctl(window, "btnProjektStopp").Visible && IsConnected(window), ConnectTimeoutMs));
                 Assert.StartsWith("Bridge 7 (", Ctl(window, "lblProjekt").Text);

@@ -37,7 +37,7 @@ namespace obdaVo.Presenter
         {
             get 
             {
-                return ((IModelProjekt)model).ProjektDaten;
+                return model.ProjektDaten;
             }
         }
 
@@ -95,7 +95,7 @@ namespace obdaVo.Presenter
                 baseView.PMinNotReachedMotor = PMinFailMot;
                 baseView.FailureType3 = alarm;
                 #endregion
-                IModelProjekt projekt = (IModelProjekt)model;
+                IModelProjekt projekt = model;
                 if (projekt.ProjektDaten.ProjektOptionVerfuegbar)
                 {
                     baseView.ProjektDaten = projekt.ProjektDaten;
@@ -116,7 +116,7 @@ namespace obdaVo.Presenter
                 detailView.EK108Temperaturen = model.TemperaturWerte;
                 detailView.EK50MLStatus = model.EK50MLStatus;
                 detailView.EK50MLMotorSetup = model.MotorWerte;
-                detailView.ProjektDaten = ((IModelProjekt)model).ProjektDaten;
+                detailView.ProjektDaten = model.ProjektDaten;
                 detailView.EK50MLStatistic = model.EK50MLStatistic;
             }
 
@@ -302,8 +302,8 @@ namespace obdaVo.Presenter
         public bool ProjektAktiv()
         {
             return (
-                        ((IModelProjekt)model).ProjektDaten.aktiv
-                        && ((IModelProjekt)model).ProjektDaten.ProjektOptionVerfuegbar
+                        model.ProjektDaten.aktiv
+                        && model.ProjektDaten.ProjektOptionVerfuegbar
                     );
         }
         bool IEKDevicePresenter.ProjektProtokoll()
@@ -311,7 +311,7 @@ namespace obdaVo.Presenter
             bool projektDatenVorhanden = false;
             if (!ProjektAktiv()
                 && ProjektOptionVerfuegbar()
-                && ((IModelProjekt)model).ProjektDaten.PressDaten.Samples > 0)
+                && model.ProjektDaten.PressDaten.Samples > 0)
             {
                 projektDatenVorhanden = true;
             }
@@ -320,16 +320,16 @@ namespace obdaVo.Presenter
         }
         public bool ProjektOptionVerfuegbar()
         {
-            return ((IModelProjekt)model).ProjektDaten.ProjektOptionVerfuegbar;
+            return model.ProjektDaten.ProjektOptionVerfuegbar;
         }
         bool IEKDevicePresenter.StarteNeuesProjekt(obdaVo.View.Interfaces.ProjektParameter Projektdaten)
         {
-            ((IModelProjekt)model).BeginneNeuesProjekt(Projektdaten);
+            model.BeginneNeuesProjekt(Projektdaten);
             return true;
         }
         bool IEKDevicePresenter.StoppeAktuellesProjekt(obdaVo.View.Interfaces.ProjektParameter Projektdaten)
         {
-            ((IModelProjekt)model).StoppAktuellesProjekt(Projektdaten);
+            model.StoppAktuellesProjekt(Projektdaten);
             return true;
         }
         public bool RTCVerfuegbar()
@@ -360,7 +360,7 @@ namespace obdaVo.Presenter
         /// </summary>
         public void ProjektZuruecksetzen()
         {
-            ((IModelProjekt)model).ProjektzaehlerZuruecksetzen();
+            model.ProjektzaehlerZuruecksetzen();
         }
         public String GetInfoString()
         {

@@ -199,7 +199,7 @@ namespace obdaVo.Presenter
         /// </summary>
         private void XPressWinPresenter_RaiseProgrammierFortschrittEvent(object sender, ProgrammierungFortschirttEventArgs e)
         {
-            float fortschritt = (float)e.BlockAktuell / (float)e.BlocksGesamt;
+            float fortschritt = e.BlockAktuell / (float)e.BlocksGesamt;
             view.SetConntectBar(fortschritt);
         }
 

@@ -87,8 +87,8 @@ namespace obdaVo.View
                 // Assigning NumericUpDown.Value directly throws ArgumentOutOfRangeException when
                 // the number lies outside the control's Minimum..Maximum. The designer limits must
                 // therefore cover every value a device can report.
-                Akku_Pressmax.Value = (decimal)value.MaxPress;
-                Akku_Bonus.Value = (decimal)value.Bonus;
+                Akku_Pressmax.Value = value.MaxPress;
+                Akku_Bonus.Value = value.Bonus;
             }
         }
 
@@ -726,8 +726,8 @@ namespace obdaVo.View
             {
                 // As with the public MaintanceValue, assigning Value directly throws when the
                 // device value is outside the spinner's range.
-                Smart_Pressmax.Value = (decimal)value.MaxPress;
-                Smart_Bonus.Value = (decimal)value.Bonus;
+                Smart_Pressmax.Value = value.MaxPress;
+                Smart_Bonus.Value = value.Bonus;
             }
         }
 

@@ -452,7 +452,7 @@ namespace obdaVo.View
                     this.AkkuV2_Pressen_MittelwerteDruck_Prog1.SetValue(parameter.ParameterProgrammPressen.MittelwertsParameter.Pressure);
                     this.AkkuV2_Pressen_RD3_minRuecklaufzeit_Prog1.SetValue(parameter.ParameterProgrammPressen.MinRunbackTime);
                     this.AkkuV2_Pressen_RD3_maxRuecklaufzeit_Prog1.SetValue(parameter.ParameterProgrammPressen.MaxRunbackTime);
-                    this.AkkuV2_Pressen_Abschaltautomatik_Prog1.SelectedIndex = (int)parameter.ParameterProgrammPressen.Abschaltautomatik;
+                    this.AkkuV2_Pressen_Abschaltautomatik_Prog1.SelectedIndex = parameter.ParameterProgrammPressen.Abschaltautomatik;
                     this.AkkuV2_Pressen_Abschaltautomatik_Druck_Prog1.SetValue(parameter.ParameterProgrammPressen.AbschaltautomatikDruckInBar);
                     this.AkkuV2_Pressen_Abschaltautomatik_Wiedereinschaltzeit_Prog1.SetValue(parameter.ParameterProgrammPressen.AbschaltautomatikWiedereinschaltzeit);
                     this.AkkuV2_Pressen_StatistikErfassen_Prog1.SetValue(Convert.ToDecimal(parameter.ParameterProgrammPressen.StatistikErfassen));
@@ -480,7 +480,7 @@ namespace obdaVo.View
                     this.AkkuV2_PressenStrom_RD3_maxRuecklaufzeit_Prog1.SetValue(parameter.ParameterProgrammPressenStrom.MaxRunbackTime);
                     this.AkkuV2_PressenStrom_RD3_minRuecklaufzeit_Prog1.SetValue(parameter.ParameterProgrammPressenStrom.MinRunbackTime);
                     this.AkkuV2_PressenStrom_EingestellterDruck_Prog1.SetValue(parameter.ParameterProgrammPressenStrom.EingestellterDruckInBar);
-                    this.AkkuV2_Pressen_Oeffnungsautomaitk_Variante_Prog1.SelectedIndex = (int)parameter.ParameterProgrammPressen.Oeffnungsautomatik.Variante;
+                    this.AkkuV2_Pressen_Oeffnungsautomaitk_Variante_Prog1.SelectedIndex = parameter.ParameterProgrammPressen.Oeffnungsautomatik.Variante;
                     this.AkkuV2_Pressen_Oeffnungsautomaitk_Haltedruck_Prog1.SetValue(parameter.ParameterProgrammPressen.Oeffnungsautomatik.HaltedruckInBar);
                     this.AkkuV2_Pressen_Oeffnungsautomaitk_Absenkrate_Prog1.SetValue(parameter.ParameterProgrammPressen.Oeffnungsautomatik.SenkrateIn20Bar);
                     break;
@@ -498,7 +498,7 @@ namespace obdaVo.View
                     this.numericUpDown63.SetValue(parameter.ParameterProgrammPressen.MittelwertsParameter.Pressure);
                     this.numericUpDown59.SetValue(parameter.ParameterProgrammPressen.MinRunbackTime);
                     this.numericUpDown60.SetValue(parameter.ParameterProgrammPressen.MaxRunbackTime);
-                    this.comboBox2.SelectedIndex = (int)parameter.ParameterProgrammPressen.Abschaltautomatik;
+                    this.comboBox2.SelectedIndex = parameter.ParameterProgrammPressen.Abschaltautomatik;
                     this.numericUpDown62.SetValue(parameter.ParameterProgrammPressen.AbschaltautomatikDruckInBar);
                     this.numericUpDown61.SetValue(parameter.ParameterProgrammPressen.AbschaltautomatikWiedereinschaltzeit);
                     this.AkkuV2_Pressen_Abschaltautomatik4_Stromaufnahme_Prog2.SetValue(parameter.ParameterProgrammPressen.AbschaltAlgo4.StromAufnahmeInmAh);
@@ -526,7 +526,7 @@ namespace obdaVo.View
                     this.AkkuV2_PressenStrom_RD3_maxRuecklaufzeit_Prog2.SetValue(parameter.ParameterProgrammPressenStrom.MaxRunbackTime);
                     this.AkkuV2_PressenStrom_RD3_minRuecklaufzeit_Prog2.SetValue(parameter.ParameterProgrammPressenStrom.MinRunbackTime);
                     this.AkkuV2_PressenStrom_EingestellterDruck_Prog2.SetValue(parameter.ParameterProgrammPressenStrom.EingestellterDruckInBar);
-                    this.AkkuV2_Pressen_Oeffnungsautomaitk_Variante_Prog2.SelectedIndex = (int)parameter.ParameterProgrammPressen.Oeffnungsautomatik.Variante;
+                    this.AkkuV2_Pressen_Oeffnungsautomaitk_Variante_Prog2.SelectedIndex = parameter.ParameterProgrammPressen.Oeffnungsautomatik.Variante;
                     this.AkkuV2_Pressen_Oeffnungsautomaitk_Haltedruck_Prog2.SetValue(parameter.ParameterProgrammPressen.Oeffnungsautomatik.HaltedruckInBar);
                     this.AkkuV2_Pressen_Oeffnungsautomaitk_Absenkrate_Prog2.SetValue(parameter.ParameterProgrammPressen.Oeffnungsautomatik.SenkrateIn20Bar);
                     break;
@@ -544,7 +544,7 @@ namespace obdaVo.View
                     this.numericUpDown90.SetValue(parameter.ParameterProgrammPressen.MittelwertsParameter.Pressure);
                     this.numericUpDown71.SetValue(parameter.ParameterProgrammPressen.MinRunbackTime);
                     this.numericUpDown72.SetValue(parameter.ParameterProgrammPressen.MaxRunbackTime);
-                    this.comboBox3.SelectedIndex = (int)parameter.ParameterProgrammPressen.Abschaltautomatik;
+                    this.comboBox3.SelectedIndex = parameter.ParameterProgrammPressen.Abschaltautomatik;
                     this.numericUpDown74.SetValue(parameter.ParameterProgrammPressen.AbschaltautomatikDruckInBar);
                     this.numericUpDown73.SetValue(parameter.ParameterProgrammPressen.AbschaltautomatikWiedereinschaltzeit);
                     this.AkkuV2_Pressen_Abschaltautomatik4_Stromaufnahme_Prog3.SetValue(parameter.ParameterProgrammPressen.AbschaltAlgo4.StromAufnahmeInmAh);
@@ -572,7 +572,7 @@ namespace obdaVo.View
                     this.AkkuV2_PressenStrom_RD3_maxRuecklaufzeit_Prog3.SetValue(parameter.ParameterProgrammPressenStrom.MaxRunbackTime);
                     this.AkkuV2_PressenStrom_RD3_minRuecklaufzeit_Prog3.SetValue(parameter.ParameterProgrammPressenStrom.MinRunbackTime);
                     this.AkkuV2_PressenStrom_EingestellterDruck_Prog3.SetValue(parameter.ParameterProgrammPressenStrom.EingestellterDruckInBar);
-                    this.AkkuV2_Pressen_Oeffnungsautomaitk_Variante_Prog3.SelectedIndex = (int)parameter.ParameterProgrammPressen.Oeffnungsautomatik.Variante;
+                    this.AkkuV2_Pressen_Oeffnungsautomaitk_Variante_Prog3.SelectedIndex = parameter.ParameterProgrammPressen.Oeffnungsautomatik.Variante;
                     this.AkkuV2_Pressen_Oeffnungsautomaitk_Haltedruck_Prog3.SetValue(parameter.ParameterProgrammPressen.Oeffnungsautomatik.HaltedruckInBar);
                     this.AkkuV2_Pressen_Oeffnungsautomaitk_Absenkrate_Prog3.SetValue(parameter.ParameterProgrammPressen.Oeffnungsautomatik.SenkrateIn20Bar);
                     break;
@@ -590,7 +590,7 @@ namespace obdaVo.View
                     this.numericUpDown95.SetValue(parameter.ParameterProgrammPressen.MittelwertsParameter.Pressure);
                     this.numericUpDown76.SetValue(parameter.ParameterProgrammPressen.MinRunbackTime);
                     this.numericUpDown77.SetValue(parameter.ParameterProgrammPressen.MaxRunbackTime);
-                    this.comboBox4.SelectedIndex = (int)parameter.ParameterProgrammPressen.Abschaltautomatik;
+                    this.comboBox4.SelectedIndex = parameter.ParameterProgrammPressen.Abschaltautomatik;
                     this.numericUpDown79.SetValue(parameter.ParameterProgrammPressen.AbschaltautomatikDruckInBar);
                     this.numericUpDown78.SetValue(parameter.ParameterProgrammPressen.AbschaltautomatikWiedereinschaltzeit);
                     this.AkkuV2_Pressen_Abschaltautomatik4_Stromaufnahme_Prog4.SetValue(parameter.ParameterProgrammPressen.AbschaltAlgo4.StromAufnahmeInmAh);
@@ -618,7 +618,7 @@ namespace obdaVo.View
                     this.AkkuV2_PressenStrom_RD3_maxRuecklaufzeit_Prog4.SetValue(parameter.ParameterProgrammPressenStrom.MaxRunbackTime);
                     this.AkkuV2_PressenStrom_RD3_minRuecklaufzeit_Prog4.SetValue(parameter.ParameterProgrammPressenStrom.MinRunbackTime);
                     this.AkkuV2_PressenStrom_EingestellterDruck_Prog4.SetValue(parameter.ParameterProgrammPressenStrom.EingestellterDruckInBar);
-                    this.AkkuV2_Pressen_Oeffnungsautomaitk_Variante_Prog4.SelectedIndex = (int)parameter.ParameterProgrammPressen.Oeffnungsautomatik.Variante;
+                    this.AkkuV2_Pressen_Oeffnungsautomaitk_Variante_Prog4.SelectedIndex = parameter.ParameterProgrammPressen.Oeffnungsautomatik.Variante;
                     this.AkkuV2_Pressen_Oeffnungsautomaitk_Haltedruck_Prog4.SetValue(parameter.ParameterProgrammPressen.Oeffnungsautomatik.HaltedruckInBar);
                     this.AkkuV2_Pressen_Oeffnungsautomaitk_Absenkrate_Prog4.SetValue(parameter.ParameterProgrammPressen.Oeffnungsautomatik.SenkrateIn20Bar);
                     break;
@@ -636,7 +636,7 @@ namespace obdaVo.View
                     this.numericUpDown100.SetValue(parameter.ParameterProgrammPressen.MittelwertsParameter.Pressure);
                     this.numericUpDown81.SetValue(parameter.ParameterProgrammPressen.MinRunbackTime);
                     this.numericUpDown82.SetValue(parameter.ParameterProgrammPressen.MaxRunbackTime);
-                    this.comboBox5.SelectedIndex = (int)parameter.ParameterProgrammPressen.Abschaltautomatik;
+                    this.comboBox5.SelectedIndex = parameter.ParameterProgrammPressen.Abschaltautomatik;
                     this.numericUpDown84.SetValue(parameter.ParameterProgrammPressen.AbschaltautomatikDruckInBar);
                     this.numericUpDown83.SetValue(parameter.ParameterProgrammPressen.AbschaltautomatikWiedereinschaltzeit);
                     this.AkkuV2_Pressen_Abschaltautomatik4_Stromaufnahme_Prog5.SetValue(parameter.ParameterProgrammPressen.AbschaltAlgo4.StromAufnahmeInmAh);
@@ -664,7 +664,7 @@ namespace obdaVo.View
                     this.AkkuV2_PressenStrom_RD3_maxRuecklaufzeit_Prog5.SetValue(parameter.ParameterProgrammPressenStrom.MaxRunbackTime);
                     this.AkkuV2_PressenStrom_RD3_minRuecklaufzeit_Prog5.SetValue(parameter.ParameterProgrammPressenStrom.MinRunbackTime);
                     this.AkkuV2_PressenStrom_EingestellterDruck_Prog5.SetValue(parameter.ParameterProgrammPressenStrom.EingestellterDruckInBar);
-                    this.AkkuV2_Pressen_Oeffnungsautomaitk_Variante_Prog5.SelectedIndex = (int)parameter.ParameterProgrammPressen.Oeffnungsautomatik.Variante;
+                    this.AkkuV2_Pressen_Oeffnungsautomaitk_Variante_Prog5.SelectedIndex = parameter.ParameterProgrammPressen.Oeffnungsautomatik.Variante;
                     this.AkkuV2_Pressen_Oeffnungsautomaitk_Haltedruck_Prog5.SetValue(parameter.ParameterProgrammPressen.Oeffnungsautomatik.HaltedruckInBar);
                     this.AkkuV2_Pressen_Oeffnungsautomaitk_Absenkrate_Prog5.SetValue(parameter.ParameterProgrammPressen.Oeffnungsautomatik.SenkrateIn20Bar);
                     break;
@@ -682,7 +682,7 @@ namespace obdaVo.View
                     this.numericUpDown105.SetValue(parameter.ParameterProgrammPressen.MittelwertsParameter.Pressure);
                     this.numericUpDown86.SetValue(parameter.ParameterProgrammPressen.MinRunbackTime);
                     this.numericUpDown87.SetValue(parameter.ParameterProgrammPressen.MaxRunbackTime);
-                    this.comboBox6.SelectedIndex = (int)parameter.ParameterProgrammPressen.Abschaltautomatik;
+                    this.comboBox6.SelectedIndex = parameter.ParameterProgrammPressen.Abschaltautomatik;
                     this.numericUpDown89.SetValue(parameter.ParameterProgrammPressen.AbschaltautomatikDruckInBar);
                     this.numericUpDown88.SetValue(parameter.ParameterProgrammPressen.AbschaltautomatikWiedereinschaltzeit);
                     this.AkkuV2_Pressen_Abschaltautomatik4_Stromaufnahme_Prog6.SetValue(parameter.ParameterProgrammPressen.AbschaltAlgo4.StromAufnahmeInmAh);
@@ -710,7 +710,7 @@ namespace obdaVo.View
                     this.AkkuV2_PressenStrom_RD3_maxRuecklaufzeit_Prog6.SetValue(parameter.ParameterProgrammPressenStrom.MaxRunbackTime);
                     this.AkkuV2_PressenStrom_RD3_minRuecklaufzeit_Prog6.SetValue(parameter.ParameterProgrammPressenStrom.MinRunbackTime);
                     this.AkkuV2_PressenStrom_EingestellterDruck_Prog6.SetValue(parameter.ParameterProgrammPressenStrom.EingestellterDruckInBar);
-                    this.AkkuV2_Pressen_Oeffnungsautomaitk_Variante_Prog6.SelectedIndex = (int)parameter.ParameterProgrammPressen.Oeffnungsautomatik.Variante;
+                    this.AkkuV2_Pressen_Oeffnungsautomaitk_Variante_Prog6.SelectedIndex = parameter.ParameterProgrammPressen.Oeffnungsautomatik.Variante;
                     this.AkkuV2_Pressen_Oeffnungsautomaitk_Haltedruck_Prog6.SetValue(parameter.ParameterProgrammPressen.Oeffnungsautomatik.HaltedruckInBar);
                     this.AkkuV2_Pressen_Oeffnungsautomaitk_Absenkrate_Prog6.SetValue(parameter.ParameterProgrammPressen.Oeffnungsautomatik.SenkrateIn20Bar);
                     break;

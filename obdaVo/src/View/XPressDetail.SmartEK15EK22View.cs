@@ -174,7 +174,7 @@ namespace obdaVo.View
                 // entry instead of aborting the whole setter.
                 try
                 {
-                    Smart_AutoShutoff.SelectedIndex = (int)value.AbschaltAlgorithmen.AbschaltAlgo;
+                    Smart_AutoShutoff.SelectedIndex = value.AbschaltAlgorithmen.AbschaltAlgo;
                 }
                 catch
                 {

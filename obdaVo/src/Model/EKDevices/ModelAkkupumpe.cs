@@ -35,7 +35,7 @@ namespace obdaVo.Model.EKDevices
         {
             // Each of these accessors decodes the full parameter set from the buffer on every
             // call.
-            return (float)AkkupumpeParameter.StandardParameter.FuseInAmpere;
+            return AkkupumpeParameter.StandardParameter.FuseInAmpere;
         }
 
         public float DruckGrenzeUntenInBar()
@@ -77,7 +77,7 @@ namespace obdaVo.Model.EKDevices
         {
             // Integer division. Example: 250 ms presample delay at 10 ms sample rate gives 25
             // samples. A sample rate of 0 throws DivideByZeroException.
-            return (uint)AkkupumpeParameter.StandardParameter.PresampleDelayInMs / (uint)AkkupumpeParameter.StandardParameter.SampleRateInMs;
+            return (uint)AkkupumpeParameter.StandardParameter.PresampleDelayInMs / AkkupumpeParameter.StandardParameter.SampleRateInMs;
         }
 
         /// <summary>
@@ -360,17 +360,17 @@ namespace obdaVo.Model.EKDevices
             set
             {
                 rawData[9] = I50AToADValue((decimal)value.StandardParameter.FuseInAmpere);
-                rawData[10] = (byte)value.StandardParameter.FuseCounter;
+                rawData[10] = value.StandardParameter.FuseCounter;
                 rawData[39] = (byte)(value.StandardParameter.LowValCounter / 256);
                 rawData[40] = (byte)(value.StandardParameter.LowValCounter % 256);
-                rawData[34] = (byte)value.StandardParameter.SampleRateInMs;
-                rawData[38] = (byte)value.StandardParameter.ZeroValCounter;
+                rawData[34] = value.StandardParameter.SampleRateInMs;
+                rawData[38] = value.StandardParameter.ZeroValCounter;
                 rawData[36] = (byte)(value.StandardParameter.PresampleDelayInMs / 256);
                 rawData[37] = (byte)(value.StandardParameter.PresampleDelayInMs % 256);
                 rawData[131] = value.StandardParameter.AnzahlMaxAufeinanderfolgendeFehlpressungen;
-                rawData[14] = (byte)value.StandardParameter.SpotLEDZeitIn100Ms;
+                rawData[14] = value.StandardParameter.SpotLEDZeitIn100Ms;
                 rawData[212] = value.StandardParameter.SpotLEDAbschaltung;
-                rawData[211] = (byte)value.StandardParameter.VentilDelay;
+                rawData[211] = value.StandardParameter.VentilDelay;
                 rawData[262] = value.StandardParameter.StartLogo;
                 rawData[256] = value.StandardParameter.BarPsi;
                 rawData[263] = value.StandardParameter.MotorOnDelay;
@@ -392,40 +392,40 @@ namespace obdaVo.Model.EKDevices
 
                 // The bar value is converted to the 10-bit raw scale, byte-swapped to big-endian,
                 // and its two low bytes are copied.
-                Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(P750BarToADValue10Bit((decimal)value.Program1.PressureLimits.PMax))), 0, rawData, 272, 2);
-                Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(P750BarToADValue10Bit((decimal)value.Program1.PressureLimits.P1))), 0, rawData, 274, 2);
-                Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(P750BarToADValue10Bit((decimal)value.Program1.PressureLimits.P2))), 0, rawData, 276, 2);
+                Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(P750BarToADValue10Bit(value.Program1.PressureLimits.PMax))), 0, rawData, 272, 2);
+                Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(P750BarToADValue10Bit(value.Program1.PressureLimits.P1))), 0, rawData, 274, 2);
+                Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(P750BarToADValue10Bit(value.Program1.PressureLimits.P2))), 0, rawData, 276, 2);
 
-                rawData[210] = (byte)value.Program1.MaxRunbackTime;
-                rawData[15] = (byte)value.Program1.MinRunbackTime;
-                rawData[165] = (byte)value.Program1.Abschaltautomatik;
-                rawData[166] = (byte)value.Program1.AbschaltautomatikWiedereinschaltzeit;
+                rawData[210] = value.Program1.MaxRunbackTime;
+                rawData[15] = value.Program1.MinRunbackTime;
+                rawData[165] = value.Program1.Abschaltautomatik;
+                rawData[166] = value.Program1.AbschaltautomatikWiedereinschaltzeit;
                 rawData[164] = P750BarToADValue((decimal)value.Program1.AbschaltautomatikDruckInBar);
-                Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(P750BarToADValue10Bit((decimal)value.Program1.MittelwertsParameter.Pressure))), 0, rawData, 293, 2);
-                rawData[295] = (byte)value.Program1.MittelwertsParameter.MeanValCount;
+                Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(P750BarToADValue10Bit(value.Program1.MittelwertsParameter.Pressure))), 0, rawData, 293, 2);
+                rawData[295] = value.Program1.MittelwertsParameter.MeanValCount;
 
-                Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(P750BarToADValue10Bit((decimal)value.Program2.PressureLimits.PMax))), 0, rawData, 278, 2);
-                Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(P750BarToADValue10Bit((decimal)value.Program2.PressureLimits.P1))), 0, rawData, 280, 2);
-                Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(P750BarToADValue10Bit((decimal)value.Program2.PressureLimits.P2))), 0, rawData, 282, 2);
+                Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(P750BarToADValue10Bit(value.Program2.PressureLimits.PMax))), 0, rawData, 278, 2);
+                Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(P750BarToADValue10Bit(value.Program2.PressureLimits.P1))), 0, rawData, 280, 2);
+                Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(P750BarToADValue10Bit(value.Program2.PressureLimits.P2))), 0, rawData, 282, 2);
 
-                Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(P750BarToADValue10Bit((decimal)value.Program2.MittelwertsParameter.Pressure))), 0, rawData, 296, 2);
-                rawData[298] = (byte)value.Program2.MittelwertsParameter.MeanValCount;
+                Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(P750BarToADValue10Bit(value.Program2.MittelwertsParameter.Pressure))), 0, rawData, 296, 2);
+                rawData[298] = value.Program2.MittelwertsParameter.MeanValCount;
 
-                Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(P750BarToADValue10Bit((decimal)value.Program3.PressureLimits.PMax))), 0, rawData, 284, 2);
-                Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(P750BarToADValue10Bit((decimal)value.Program3.PressureLimits.P1))), 0, rawData, 286, 2);
-                Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(P750BarToADValue10Bit((decimal)value.Program3.PressureLimits.P2))), 0, rawData, 288, 2);
+                Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(P750BarToADValue10Bit(value.Program3.PressureLimits.PMax))), 0, rawData, 284, 2);
+                Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(P750BarToADValue10Bit(value.Program3.PressureLimits.P1))), 0, rawData, 286, 2);
+                Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(P750BarToADValue10Bit(value.Program3.PressureLimits.P2))), 0, rawData, 288, 2);
 
-                rawData[290] = (byte)value.Program3.AnzahlDruckunterschreitungen;
+                rawData[290] = value.Program3.AnzahlDruckunterschreitungen;
 
-                Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(P750BarToADValue10Bit((decimal)value.Program3.MittelwertsParameter.Pressure))), 0, rawData, 299, 2);
-                rawData[301] = (byte)value.Program3.MittelwertsParameter.MeanValCount;
+                Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(P750BarToADValue10Bit(value.Program3.MittelwertsParameter.Pressure))), 0, rawData, 299, 2);
+                rawData[301] = value.Program3.MittelwertsParameter.MeanValCount;
 
                 // Parameter Akkuspannungen
                 rawData[257] = UToADValue((decimal)value.AkkuSpannungen.Akkuspannung_Grenze_1_4);
                 rawData[258] = UToADValue((decimal)value.AkkuSpannungen.Akkuspannung_Grenze_2_4);
                 rawData[259] = UToADValue((decimal)value.AkkuSpannungen.Akkuspannung_Grenze_3_4);
                 rawData[260] = UToADValue((decimal)value.AkkuSpannungen.Akkuspannung_Grenze_4_4);
-                rawData[213] = (byte)value.AkkuSpannungen.AkkuSampleStoppCounter;
+                rawData[213] = value.AkkuSpannungen.AkkuSampleStoppCounter;
                 rawData[7] = UToADValue((decimal)value.AkkuSpannungen.AkkuSampleStoppSpannung);
                 rawData[6] = UToADValue((decimal)value.AkkuSpannungen.AkkuEmptyInVolt);
                 rawData[304] = Convert.ToByte(value.StandardParameter.Sicherheitsschneidanlage);
@@ -885,7 +885,7 @@ namespace obdaVo.Model.EKDevices
                     data.Last100PressValues = new PressValue[100];
                     // rawData[512] is the ring position: 513 + DatenFifo − 1 is the newest stored
                     // pressure. The loop walks backwards, and after position 1 it continues at 100.
-                    uint DatenFifo = (uint)rawData[512];
+                    uint DatenFifo = rawData[512];
                     for (uint i = 0; i < 100; i++)
                     {
 
@@ -1108,7 +1108,7 @@ namespace obdaVo.Model.EKDevices
             ap.Fusecount = rawData[10];
             ap.Lowgap = (short)((rawData[39] * 256) + rawData[40]);
             ap.Presample = (short)((rawData[36] * 256) + rawData[37]);
-            ap.Sampledelay = (short)rawData[34];
+            ap.Sampledelay = rawData[34];
             ap.Zerogap = rawData[38];
             ap.Bonus = rawData[41];
             // Raw bytes are stored, not converted units, so LoadParameter can write them back
@@ -1304,7 +1304,7 @@ namespace obdaVo.Model.EKDevices
                 if (i < id.Length)
                     info[i] = (byte)id[i];
                 else
-                    info[i] = (byte)0x20;
+                    info[i] = 0x20;
             }
             info[30] = 0x20;
             info[31] = 0x20;

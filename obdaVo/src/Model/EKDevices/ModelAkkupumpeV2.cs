@@ -33,7 +33,7 @@ namespace obdaVo.Model.EKDevices
 		#region Modelfunktionen
 		public float StromSicherungInA()
 		{
-			return (float)this.AkkupumpeParameter.StandardParameter.FuseInAmpere;
+			return this.AkkupumpeParameter.StandardParameter.FuseInAmpere;
 		}
 		/// <summary>
 		/// Returns P1 of the first program (1 to 6) that is a pressing, cutting, punching or
@@ -159,7 +159,7 @@ namespace obdaVo.Model.EKDevices
 		{
 			// Integer division, so the result is cut off. Example: 500 ms at 20 ms gives 25, and
 			// 30 ms at 20 ms gives 1. A sample rate of 0 throws DivideByZeroException.
-			return (uint)this.AkkupumpeParameter.StandardParameter.PresampleDelayInMs / (uint)this.AkkupumpeParameter.StandardParameter.SampleRateInMs;
+			return (uint)this.AkkupumpeParameter.StandardParameter.PresampleDelayInMs / this.AkkupumpeParameter.StandardParameter.SampleRateInMs;
 		}
 		/// <summary>
 		/// Uses the first current-mode program only, and returns 0 if there is none.
@@ -329,7 +329,7 @@ namespace obdaVo.Model.EKDevices
 					{
 						// Each failed-press count is 24 bits: the high byte is at 144 + i, with
 						// the lower two bytes at 192 + 2i and 193 + 2i.
-						p_v.FailPressDataManually.failPressValues[i].CountTotal = (uint)this.rawData[144 + i] * 65536 + (uint)this.rawData[192 + i * 2] * 256 + (uint)this.rawData[193 + i * 2];
+						p_v.FailPressDataManually.failPressValues[i].CountTotal = (uint)this.rawData[144 + i] * 65536 + (uint)this.rawData[192 + i * 2] * 256 + this.rawData[193 + i * 2];
 						p_v.FailPressDataManually.failPressValues[i].PressureInBar = 0;
 						// A raw pressure of 0 marks an empty slot and is reported as 0 bar.
 						if (this.rawData[202 + i] > 0)
@@ -343,7 +343,7 @@ namespace obdaVo.Model.EKDevices
 					{
 						// Same layout for motor failed presses, with the high byte at 219 + i and
 						// the lower bytes from 176 + 2i.
-						p_v.FailPressDataMotor.failPressValues[i].CountTotal = (uint)this.rawData[219 + i] * 65536 + (uint)this.rawData[176 + i * 2] * 256 + (uint)this.rawData[177 + i * 2];
+						p_v.FailPressDataMotor.failPressValues[i].CountTotal = (uint)this.rawData[219 + i] * 65536 + (uint)this.rawData[176 + i * 2] * 256 + this.rawData[177 + i * 2];
 						p_v.FailPressDataMotor.failPressValues[i].PressureInBar = 0;
 						if (this.rawData[186 + i] > 0)
 						{ 
@@ -486,13 +486,13 @@ namespace obdaVo.Model.EKDevices
 				// Uses the same search as DruckBerechnung, so that the pump's truncating
 				// conversion of the stored value gives back exactly the entered switch-off
 				// pressure. The value is stored high byte first at 302 and low byte at 303.
-				ushort Berechnung = (ushort)Math.Round((decimal)P750BarToADValue10Bit((decimal)value.StandardParameter.BenutzerdefinierterAbschaltdruck),0);
+				ushort Berechnung = (ushort)Math.Round((decimal)P750BarToADValue10Bit(value.StandardParameter.BenutzerdefinierterAbschaltdruck),0);
 				if (this.ADValueToP750Bar10BitAkkupumpenUmrechnung(Berechnung) != value.StandardParameter.BenutzerdefinierterAbschaltdruck)
 				{
 					Berechnung++;
 					if (this.ADValueToP750Bar10BitAkkupumpenUmrechnung(Berechnung) != value.StandardParameter.BenutzerdefinierterAbschaltdruck)
 					{
-						Berechnung = P750BarToADValue10Bit((decimal)value.StandardParameter.BenutzerdefinierterAbschaltdruck);
+						Berechnung = P750BarToADValue10Bit(value.StandardParameter.BenutzerdefinierterAbschaltdruck);
 					}
 				}
 				this.rawData[302] = (byte)(Berechnung / 256);
@@ -508,7 +508,7 @@ namespace obdaVo.Model.EKDevices
 				RTC.ServiceTimeEnabled = Convert.ToBoolean(this.rawData[1172]);
 				// The RTC mode byte at 1153 is only read for firmware major version 2 and up.
 				if (this.FW.Maj >= 2) RTC.RTCModeEnabled = Convert.ToBoolean(this.rawData[1153]);
-				RTC.ServiceIntervalInDays = (ushort)EKDataTypeConverter.BigToLittle(BitConverter.ToUInt16(this.rawData, 1154));
+				RTC.ServiceIntervalInDays = EKDataTypeConverter.BigToLittle(BitConverter.ToUInt16(this.rawData, 1154));
 				RTC.BonusInDays = this.rawData[1156];
 				RTC.TimeZoneIndex = this.rawData[1157];
 				RTC.DayCounterStartAfterCrimps = this.rawData[1158];
@@ -568,10 +568,10 @@ namespace obdaVo.Model.EKDevices
 			switch (programmParameter.GewaehltesProgramm.ProgrammIndex)
 			{
 				case AkkupumpenProgramme.Pressen:
-					Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(this.P750BarToADValue10Bit((decimal)programmParameter.ParameterProgrammPressen.PressureLimits.P1))), 0, this.rawData, 642 + (ProgrammNr - 1) * 21, 2);
-					Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(this.P750BarToADValue10Bit((decimal)programmParameter.ParameterProgrammPressen.PressureLimits.P2))), 0, this.rawData, 644 + (ProgrammNr - 1) * 21, 2);
+					Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(this.P750BarToADValue10Bit(programmParameter.ParameterProgrammPressen.PressureLimits.P1))), 0, this.rawData, 642 + (ProgrammNr - 1) * 21, 2);
+					Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(this.P750BarToADValue10Bit(programmParameter.ParameterProgrammPressen.PressureLimits.P2))), 0, this.rawData, 644 + (ProgrammNr - 1) * 21, 2);
 					Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(this.DruckBerechnung(programmParameter.ParameterProgrammPressen.PressureLimits.PMax))), 0, this.rawData, 646 + (ProgrammNr - 1) * 21, 2);
-					Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(this.P750BarToADValue10Bit((decimal)programmParameter.ParameterProgrammPressen.MittelwertsParameter.Pressure))), 0, this.rawData, 648 + (ProgrammNr - 1) * 21, 2);
+					Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(this.P750BarToADValue10Bit(programmParameter.ParameterProgrammPressen.MittelwertsParameter.Pressure))), 0, this.rawData, 648 + (ProgrammNr - 1) * 21, 2);
 					this.rawData[650 + (ProgrammNr - 1) * 21] = programmParameter.ParameterProgrammPressen.MittelwertsParameter.MeanValCount;
 					this.rawData[653 + (ProgrammNr - 1) * 21] = programmParameter.ParameterProgrammPressen.MinRunbackTime;
 					this.rawData[654 + (ProgrammNr - 1) * 21] = programmParameter.ParameterProgrammPressen.MaxRunbackTime;
@@ -587,20 +587,20 @@ namespace obdaVo.Model.EKDevices
 					this.rawData[1031 + (ProgrammNr - 1) * 21] = programmParameter.ParameterProgrammPressen.AbschaltAlgo4.StromAufnahmeInmAh;
 					break;
 				case AkkupumpenProgramme.Schneiden:
-					Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(this.P750BarToADValue10Bit((decimal)programmParameter.ParameterProgrammSchneiden.PressureLimits.P1))), 0, this.rawData, 642 + (ProgrammNr - 1) * 21, 2);
-					Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(this.P750BarToADValue10Bit((decimal)programmParameter.ParameterProgrammSchneiden.PressureLimits.P2))), 0, this.rawData, 644 + (ProgrammNr - 1) * 21, 2);
+					Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(this.P750BarToADValue10Bit(programmParameter.ParameterProgrammSchneiden.PressureLimits.P1))), 0, this.rawData, 642 + (ProgrammNr - 1) * 21, 2);
+					Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(this.P750BarToADValue10Bit(programmParameter.ParameterProgrammSchneiden.PressureLimits.P2))), 0, this.rawData, 644 + (ProgrammNr - 1) * 21, 2);
 					Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(this.DruckBerechnung(programmParameter.ParameterProgrammSchneiden.PressureLimits.PMax))), 0, this.rawData, 646 + (ProgrammNr - 1) * 21, 2);
-					Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(this.P750BarToADValue10Bit((decimal)programmParameter.ParameterProgrammSchneiden.MittelwertsParameter.Pressure))), 0, this.rawData, 648 + (ProgrammNr - 1) * 21, 2);
+					Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(this.P750BarToADValue10Bit(programmParameter.ParameterProgrammSchneiden.MittelwertsParameter.Pressure))), 0, this.rawData, 648 + (ProgrammNr - 1) * 21, 2);
 					this.rawData[650 + (ProgrammNr - 1) * 21] = programmParameter.ParameterProgrammSchneiden.MittelwertsParameter.MeanValCount;
 					this.rawData[652 + (ProgrammNr - 1) * 21] = Convert.ToByte(programmParameter.ParameterProgrammSchneiden.Sicherheitsschneidanlage);
 					break;
 				case AkkupumpenProgramme.Biegen:
-					Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(this.P750BarToADValue10Bit((decimal)programmParameter.ParameterProgrammBiegen.PressureLimits.P1))), 0, this.rawData, 642 + (ProgrammNr - 1) * 21, 2);
-					Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(this.P750BarToADValue10Bit((decimal)programmParameter.ParameterProgrammBiegen.PressureLimits.P2))), 0, this.rawData, 644 + (ProgrammNr - 1) * 21, 2);
+					Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(this.P750BarToADValue10Bit(programmParameter.ParameterProgrammBiegen.PressureLimits.P1))), 0, this.rawData, 642 + (ProgrammNr - 1) * 21, 2);
+					Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(this.P750BarToADValue10Bit(programmParameter.ParameterProgrammBiegen.PressureLimits.P2))), 0, this.rawData, 644 + (ProgrammNr - 1) * 21, 2);
 					Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(this.DruckBerechnung(programmParameter.ParameterProgrammBiegen.PressureLimits.PMax))), 0, this.rawData, 646 + (ProgrammNr - 1) * 21, 2);
-					Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(this.P750BarToADValue10Bit((decimal)programmParameter.ParameterProgrammBiegen.MittelwertsParameter.Pressure))), 0, this.rawData, 648 + (ProgrammNr - 1) * 21, 2);
+					Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(this.P750BarToADValue10Bit(programmParameter.ParameterProgrammBiegen.MittelwertsParameter.Pressure))), 0, this.rawData, 648 + (ProgrammNr - 1) * 21, 2);
 					this.rawData[650 + (ProgrammNr - 1) * 21] = programmParameter.ParameterProgrammBiegen.MittelwertsParameter.MeanValCount;
-					Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(this.P750BarToADValue10Bit((decimal)programmParameter.ParameterProgrammBiegen.LetzerBiegedruck))), 0, this.rawData, 652 + (ProgrammNr - 1) * 21, 2);
+					Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(this.P750BarToADValue10Bit(programmParameter.ParameterProgrammBiegen.LetzerBiegedruck))), 0, this.rawData, 652 + (ProgrammNr - 1) * 21, 2);
 					// A 0 bar bend pressure would encode as 100 (the 10-bit zero offset), so raw 0
 					// is written instead. Both raw values read back as 0 bar.
 					if (programmParameter.ParameterProgrammBiegen.LetzerBiegedruck == 0)
@@ -609,10 +609,10 @@ namespace obdaVo.Model.EKDevices
 					}
 					break;
 				case AkkupumpenProgramme.Stanzen:
-					Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(this.P750BarToADValue10Bit((decimal)programmParameter.ParameterProgrammStanzen.PressureLimits.P1))), 0, this.rawData, 642 + (ProgrammNr - 1) * 21, 2);
-					Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(this.P750BarToADValue10Bit((decimal)programmParameter.ParameterProgrammStanzen.PressureLimits.P2))), 0, this.rawData, 644 + (ProgrammNr - 1) * 21, 2);
+					Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(this.P750BarToADValue10Bit(programmParameter.ParameterProgrammStanzen.PressureLimits.P1))), 0, this.rawData, 642 + (ProgrammNr - 1) * 21, 2);
+					Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(this.P750BarToADValue10Bit(programmParameter.ParameterProgrammStanzen.PressureLimits.P2))), 0, this.rawData, 644 + (ProgrammNr - 1) * 21, 2);
 					Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(this.DruckBerechnung(programmParameter.ParameterProgrammStanzen.PressureLimits.PMax))), 0, this.rawData, 646 + (ProgrammNr - 1) * 21, 2);
-					Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(this.P750BarToADValue10Bit((decimal)programmParameter.ParameterProgrammStanzen.MittelwertsParameter.Pressure))), 0, this.rawData, 648 + (ProgrammNr - 1) * 21, 2);
+					Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(this.P750BarToADValue10Bit(programmParameter.ParameterProgrammStanzen.MittelwertsParameter.Pressure))), 0, this.rawData, 648 + (ProgrammNr - 1) * 21, 2);
 					this.rawData[650 + (ProgrammNr - 1) * 21] = programmParameter.ParameterProgrammStanzen.MittelwertsParameter.MeanValCount;
 					this.rawData[653 + (ProgrammNr - 1) * 21] = programmParameter.ParameterProgrammStanzen.AnzahlDruckunterschreitungen; 
 					break;
@@ -640,13 +640,13 @@ namespace obdaVo.Model.EKDevices
 		/// </summary>
 		private ushort DruckBerechnung(ushort DruckInBar)
 		{
-			ushort Berechnung = (ushort)Math.Round((decimal)P750BarToADValue10Bit((decimal)DruckInBar),0);
+			ushort Berechnung = (ushort)Math.Round((decimal)P750BarToADValue10Bit(DruckInBar),0);
 			if (this.ADValueToP750Bar10BitAkkupumpenUmrechnung(Berechnung) != DruckInBar)
 			{
 				Berechnung++;
 				if (this.ADValueToP750Bar10BitAkkupumpenUmrechnung(Berechnung) != DruckInBar)
 				{
-					Berechnung = P750BarToADValue10Bit((decimal)DruckInBar);
+					Berechnung = P750BarToADValue10Bit(DruckInBar);
 				}
 			}
 			return Berechnung;
@@ -763,7 +763,7 @@ namespace obdaVo.Model.EKDevices
 					// and byte 27 = 1 give "V1A,SNr.:0272". Numbers above 9999 print with five
 					// digits.
 					xpress.PG1 = String.Format("V{0,2:X2},SNr.:", (int)this.rawData[110]);
-					xpress.PG1 += String.Format("{0:D4}", (int)this.rawData[22] + ((int)(this.rawData[27]) * 256));	// SN7+8=LSB+MSB
+					xpress.PG1 += String.Format("{0:D4}", this.rawData[22] + (this.rawData[27] * 256));	// SN7+8=LSB+MSB
 				}
 				else xpress.PG1 = "";
 				//Xpress Version
@@ -832,12 +832,12 @@ namespace obdaVo.Model.EKDevices
 				value.pressDataDelta.Energy = value.pressDataDelta.Energy / 1.9172113e-08f / this.AkkupumpeParameter.StandardParameter.SampleRateInMs / this.rawData[1];
 				value.pressDataTotal.Energy = value.pressDataTotal.Energy / 1.9172113e-08f / this.AkkupumpeParameter.StandardParameter.SampleRateInMs / this.rawData[1];
 				Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle((UInt32)value.pressDataDelta.Energy)), 0, this.rawData, 92, 4);
-				Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle((UInt32)value.pressDataDelta.Press)), 0, this.rawData, 84, 4);
-				Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle((UInt32)value.pressDataDelta.Samples)), 0, this.rawData, 88, 4);
+				Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(value.pressDataDelta.Press)), 0, this.rawData, 84, 4);
+				Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(value.pressDataDelta.Samples)), 0, this.rawData, 88, 4);
 				
 				Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle( (UInt32)value.pressDataTotal.Energy)), 0, this.rawData, 104, 4);
-				Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle((UInt32)value.pressDataTotal.Press)), 0, this.rawData, 96, 4);
-				Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle((UInt32)value.pressDataTotal.Samples)), 0, this.rawData, 100, 4);
+				Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(value.pressDataTotal.Press)), 0, this.rawData, 96, 4);
+				Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(value.pressDataTotal.Samples)), 0, this.rawData, 100, 4);
 				
 				this.rawData[41] = value.pressDataMaintanceValues.Bonus;
 				Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(value.pressDataMaintanceValues.MaxPress)), 0, this.rawData, 80,4);
@@ -972,7 +972,7 @@ namespace obdaVo.Model.EKDevices
 		}
 		public float ADValueToU(byte advalue)
 		{
-			return (float)advalue / 8.278996f;
+			return advalue / 8.278996f;
 		}
 		/// <summary>
 		/// 188 counts equal 50 A. Example: 25 A gives 94, and 94 reads back as 25.0 A.
@@ -1024,7 +1024,7 @@ namespace obdaVo.Model.EKDevices
 		public void StoppAktuellesProjekt(obdaVo.View.Interfaces.ProjektParameter ProjektDaten)
 		{
 			//Auto Aufzeichnung Stop
-			this.rawData[384] = (byte)0;
+			this.rawData[384] = 0;
 			char[] d = System.DateTime.Now.ToString("ddMMyy").ToCharArray(0, 6);
 			for (int i = 0; i < 6; i++) this.rawData[395 + i] = (byte)d[i];
 			d = System.DateTime.Now.ToString("HHmm").ToCharArray(0, 4);
@@ -1097,11 +1097,11 @@ namespace obdaVo.Model.EKDevices
 		public void BeginneNeuesProjekt(obdaVo.View.Interfaces.ProjektParameter ProjektDaten)
 		{
 			//Auto Aufzeichnung
-			this.rawData[384] = (byte)1;
+			this.rawData[384] = 1;
 			//Letzte 100 Pressungen resetten
 			for (int i = 416; i <= 451; i++)
 			{
-				this.rawData[i] = (byte)0;
+				this.rawData[i] = 0;
 			}
 			
 			//Pressungen totalzähler läuft weiter
@@ -1269,8 +1269,8 @@ namespace obdaVo.Model.EKDevices
 					projekt.PressDaten.Samples = EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(this.rawData, 420));
 					projekt.PressDaten.WorkingHours = (float)(projekt.PressDaten.Samples * (this.AkkupumpeParameter.StandardParameter.SampleRateInMs / 1000.0d / 3600.0d));
 					
-					projekt.FehlpressungenManuell.CountDelta = (uint)this.rawData[448] * 256 + (uint)this.rawData[449];
-					projekt.FehlpressungenMotor.CountDelta = (uint)this.rawData[450] * 256 + (uint)this.rawData[451];
+					projekt.FehlpressungenManuell.CountDelta = (uint)this.rawData[448] * 256 + this.rawData[449];
+					projekt.FehlpressungenMotor.CountDelta = (uint)this.rawData[450] * 256 + this.rawData[451];
 					// Jetzt die letzten 100 Pressungen		
 					projekt.PressungenTotalZaehlerstandProjektStart = EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(this.rawData, 428));
 					
@@ -1454,9 +1454,9 @@ namespace obdaVo.Model.EKDevices
 			ap.Tempmax2 = this.rawData[122];
 			ap.FuseAD = this.rawData[9];
 			ap.Fusecount = this.rawData[10];
-			ap.Lowgap = (short)((int)this.rawData[39] * 256 + (int)this.rawData[40]);
-			ap.Presample = (short)((short)this.rawData[36] * 256 + (short)this.rawData[37]);
-			ap.Sampledelay = (short)(this.rawData[34]);
+			ap.Lowgap = (short)(this.rawData[39] * 256 + this.rawData[40]);
+			ap.Presample = (short)(this.rawData[36] * 256 + this.rawData[37]);
+			ap.Sampledelay = this.rawData[34];
 			ap.Zerogap = this.rawData[38];
 			ap.Bonus = this.rawData[41];
 			ap.MaxPress = EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(this.rawData, 80));
@@ -1479,7 +1479,7 @@ namespace obdaVo.Model.EKDevices
 			Array.Copy(this.rawData, 640, ap.ProgrammParameterRaw, 0, 128);
 			ap.ProgrammParameterRaw2 = new byte[128];
 			Array.Copy(this.rawData, 1024, ap.ProgrammParameterRaw2, 0, 128);
-			ap.RTCServiceIntervalInDays = (ushort)EKDataTypeConverter.BigToLittle(BitConverter.ToUInt16(this.rawData, 1154));
+			ap.RTCServiceIntervalInDays = EKDataTypeConverter.BigToLittle(BitConverter.ToUInt16(this.rawData, 1154));
 			ap.RTCBonusInDays = this.rawData[1156];
 			ap.RTCDayCounterStartAfterCrimps = this.rawData[1158];
 			if (index == -1)
@@ -1571,7 +1571,7 @@ namespace obdaVo.Model.EKDevices
 
 				DEC.GetChars(this.rawData, 320 + 32, 31, s, 0);
 				string tmp2 = r + new string(s);
-				return tmp2.TrimEnd((char[])null);
+				return tmp2.TrimEnd(null);
 			}
 		}
 		/// <summary>

@@ -83,7 +83,7 @@ namespace obdaVo.Model.EKDevices
                 // Energy is the counter * 1.9172113E-8 * sample rate in ms * byte 1, rounded to
                 // three decimals. The raw counter has no meaning without the current sample rate
                 // and byte 1.
-                info.pressDataDelta.Energy = (float)(EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(rawData, 92)) * 1.9172113E-008f * this.EK22Parameter.SampleRateInMs * rawData[1]);
+                info.pressDataDelta.Energy = EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(rawData, 92)) * 1.9172113E-008f * this.EK22Parameter.SampleRateInMs * rawData[1];
                 info.pressDataDelta.Energy = (float)Math.Round(info.pressDataDelta.Energy, 3);
                 // Delta layout: presses at 84, samples at 88, energy at 92. Totals use the same
                 // order at 96, 100 and 104, and MaxPress is at 80.
@@ -107,8 +107,8 @@ namespace obdaVo.Model.EKDevices
                 // This inverts the getter's energy scaling using the sample rate and byte 1
                 // already in the image. Change those values before writing counters, not after.
                 // The result is truncated to uint.
-                value.pressDataDelta.Energy = (float)(value.pressDataDelta.Energy / 1.9172113E-008f / this.EK22Parameter.SampleRateInMs / rawData[1]);
-                value.pressDataTotal.Energy = (float)(value.pressDataTotal.Energy / 1.9172113E-008f / this.EK22Parameter.SampleRateInMs / rawData[1]); 
+                value.pressDataDelta.Energy = value.pressDataDelta.Energy / 1.9172113E-008f / this.EK22Parameter.SampleRateInMs / rawData[1];
+                value.pressDataTotal.Energy = value.pressDataTotal.Energy / 1.9172113E-008f / this.EK22Parameter.SampleRateInMs / rawData[1]; 
 
                 Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle((uint)value.pressDataDelta.Energy)), 0, rawData, 92, 4);
                 Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(value.pressDataDelta.Press)), 0, rawData, 84, 4);

@@ -190,7 +190,7 @@ namespace obdaVo.Model.EKDevices
 
                 // Raw 32-bit energy × 8.949711e-09 × sample time × 55, rounded to 3 decimals.
                 // Example: 1,000,000 at 10 ms gives 4.922.
-                PressInfo.pressDataDelta.Energy = (float)((float)EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(rawData, 292)) * 8.949711e-09f * EK108Parameter.StandardParameter.SampleRateInMs * 55d);
+                PressInfo.pressDataDelta.Energy = (float)(EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(rawData, 292)) * 8.949711e-09f * EK108Parameter.StandardParameter.SampleRateInMs * 55d);
                 PressInfo.pressDataDelta.Energy = (float)Math.Round(PressInfo.pressDataDelta.Energy, 3);
 
                 PressInfo.pressDataDelta.Press = EKDataTypeConverter.ToUInt24(rawData, EADR_PRESSCOUNTER_DELTA);
@@ -199,7 +199,7 @@ namespace obdaVo.Model.EKDevices
                 // not truncated. Example: 360,000 samples at 10 ms make 1 hour.
                 PressInfo.pressDataDelta.WorkingHours = (float)( PressInfo.pressDataDelta.Samples * ( EK108Parameter.StandardParameter.SampleRateInMs / 1000.0d / 3600.0d ) );
 
-                PressInfo.pressDataTotal.Energy = (float)((float)EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(rawData, 260)) * 8.949711e-09f * EK108Parameter.StandardParameter.SampleRateInMs * 55d);
+                PressInfo.pressDataTotal.Energy = (float)(EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(rawData, 260)) * 8.949711e-09f * EK108Parameter.StandardParameter.SampleRateInMs * 55d);
                 PressInfo.pressDataTotal.Energy = (float)Math.Round(PressInfo.pressDataTotal.Energy, 3);
 
                 PressInfo.pressDataTotal.Press = EKDataTypeConverter.ToUInt24(rawData, EADR_PRESSCOUNTER_TOTAL);
@@ -228,7 +228,7 @@ namespace obdaVo.Model.EKDevices
                 }
                 Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(value.pressDataTotal.Press)), 1, rawData, EADR_PRESSCOUNTER_TOTAL, 3);
 
-                rawData[EADR_BONUS_LIMIT] = (byte)value.pressDataMaintanceValues.Bonus;
+                rawData[EADR_BONUS_LIMIT] = value.pressDataMaintanceValues.Bonus;
                 Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(value.pressDataMaintanceValues.MaxPress)), 1, rawData, EADR_PRESS_LIMIT, 3);
 
             }
@@ -246,8 +246,8 @@ namespace obdaVo.Model.EKDevices
             }
             set
             {
-                rawData[EADR_MOTOR_BORDER_MAX_POWER] = (byte)value.BorderMaxPowerInWatt;
-                rawData[EADR_MOTOR_INTERVAL_MAX_POWER] = (byte)value.IntervalMaxPowerInSeconds;
+                rawData[EADR_MOTOR_BORDER_MAX_POWER] = value.BorderMaxPowerInWatt;
+                rawData[EADR_MOTOR_INTERVAL_MAX_POWER] = value.IntervalMaxPowerInSeconds;
 
             }
         }
@@ -268,8 +268,8 @@ namespace obdaVo.Model.EKDevices
             }
             set
             {
-                rawData[EADR_TEMPERATURE_PCB_MAX] = (byte)value.TemperaturPCBMaxInCelsius;
-                rawData[EADR_TEMPERATURE_PCB_MIN] = (byte)value.TemperaturPCBMinInCelsius;
+                rawData[EADR_TEMPERATURE_PCB_MAX] = value.TemperaturPCBMaxInCelsius;
+                rawData[EADR_TEMPERATURE_PCB_MIN] = value.TemperaturPCBMinInCelsius;
                 Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(AkkutemperatureToADValue( value.TemperaturAkkuMaxInCelsius ) )), 0, rawData, EADR_TEMPERATURE_AKKU_MAX, 2);
                 Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(AkkutemperatureToADValue(value.TemperaturAkkuMinInCelsius))), 0, rawData, EADR_TEMPERATURE_AKKU_MIN, 2);
 
@@ -396,7 +396,7 @@ namespace obdaVo.Model.EKDevices
         /// </summary>
         public float ADValueToI50A(byte advalue)
         {
-            return (float)(0.05371 * (float)advalue * 4d);
+            return (float)(0.05371 * advalue * 4d);
         }
         /// <summary>
         /// Used for means and deviations that were computed from 8-bit samples, so the same ×4
@@ -412,7 +412,7 @@ namespace obdaVo.Model.EKDevices
         /// </summary>
         public float ADValueToI50A(ushort advalue)
         {
-            return (float)(0.05371 * (float)advalue * 1d);
+            return (float)(0.05371 * advalue * 1d);
         }
         /// <summary>
         /// Example: reading 200 gives 200 × 336.6 / 18432 = 3.65 V.
@@ -484,7 +484,7 @@ namespace obdaVo.Model.EKDevices
 
                     // Mean in raw AD units. With a press count of zero the float division yields
                     // NaN or infinity, and that carries into the mean and deviation.
-                    float Mean2 = (float)EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(rawData, 306)) / (float)PressAnzahlDelta;
+                    float Mean2 = EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(rawData, 306)) / (float)PressAnzahlDelta;
 
                     EK50MLStatisticStruct.EK50MLStatisticDelta.MinCurrentInAmpere = (float)(Math.Round(ADValueToI50A(rawData[EADR_PRESSVALUE_MIN_DELTA]), 2));
                     EK50MLStatisticStruct.EK50MLStatisticDelta.MeanCurrentInAmpere = (float)(Math.Round(ADValueToI50A(Mean2), 2));
@@ -502,7 +502,7 @@ namespace obdaVo.Model.EKDevices
                     // 256.
                     PressAnzahlDelta = EKDataTypeConverter.ToUInt24(rawData, EADR_PRESSCOUNTER_TOTAL);
 
-                    Mean2 = (float)EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(rawData, 274)) / (float)PressAnzahlDelta;
+                    Mean2 = EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(rawData, 274)) / (float)PressAnzahlDelta;
 
                     EK50MLStatisticStruct.EK50MLStatisticTotal.MinCurrentInAmpere = (float)(Math.Round(ADValueToI50A(rawData[EADR_PRESSVALUE_MIN_TOTAL]), 2));
                     EK50MLStatisticStruct.EK50MLStatisticTotal.MeanCurrentInAmpere = (float)(Math.Round(ADValueToI50A(Mean2), 2));
@@ -578,7 +578,7 @@ namespace obdaVo.Model.EKDevices
         {
             // Integer division truncates: 250 ms at 10 ms gives 25 samples, as does 255 ms. A
             // sample time of 0 throws DivideByZeroException.
-            return (UInt32)EK108Parameter.StandardParameter.PresampleDelayInMs / (UInt32)EK108Parameter.StandardParameter.SampleRateInMs;
+            return EK108Parameter.StandardParameter.PresampleDelayInMs / (UInt32)EK108Parameter.StandardParameter.SampleRateInMs;
         }
 
         public float ADValueToTemperatur(byte advalue)
@@ -691,9 +691,9 @@ namespace obdaVo.Model.EKDevices
                 Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(I50AToADValue10Bit((decimal)value.StandardParameter.FuseInAmpere))), 0, rawData, EADR_FUSE_CURRENT, 2);
                 rawData[EADR_FUSE_COUNTER] = value.StandardParameter.FuseCounter;
                 rawData[EADR_COMPARATOR_OVERCURRENT] = value.StandardParameter.ComparatorOvercurrent;
-                rawData[EADR_SAMPLE_DELAY] = (byte)value.StandardParameter.SampleRateInMs;
+                rawData[EADR_SAMPLE_DELAY] = value.StandardParameter.SampleRateInMs;
                 rawData[EADR_PRESAMPLE_DELAY] = (byte)(value.StandardParameter.PresampleDelayInMs / 10);
-                rawData[EADR_NUMBER_MEAN_VAL_CURRENT] = (byte)value.StandardParameter.CurrentMeanValCount;
+                rawData[EADR_NUMBER_MEAN_VAL_CURRENT] = value.StandardParameter.CurrentMeanValCount;
                 rawData[EADR_DURATION_CRIMP] = value.StandardParameter.MaxDurationCrimp;
                 rawData[EADR_DURATION_OPEN] = value.StandardParameter.MaxDurationOpening;
 
@@ -705,7 +705,7 @@ namespace obdaVo.Model.EKDevices
         /// </summary>
         public float ADValueToI10A(byte advalue)
         {
-            return (float)(0.05371 * (float)advalue * 4d);
+            return (float)(0.05371 * advalue * 4d);
         }
 
         public EK108GeraeteEigenschaften GeraeteEigenschaften
@@ -725,7 +725,7 @@ namespace obdaVo.Model.EKDevices
                 Eigen.AkkuStoppInVolt = ADValueToU( rawData[EADR_AKKU_STOPP]);
                 Eigen.AkkuSampleStoppInVolt = ADValueToU( rawData[EADR_AKKU_SAMPLESTOPP]);
                 Eigen.AkkuSampleStoppCount = rawData[EADR_AKKU_SAMPLESTOPP_SAMPLES];
-                Eigen.LEDEinschaltzeitIn100Ms = (UInt16)rawData[EADR_SPOT];
+                Eigen.LEDEinschaltzeitIn100Ms = rawData[EADR_SPOT];
                 Eigen.LEDAbschaltbar = Convert.ToBoolean(rawData[EADR_SPOT_SHUTOFF]);
                 #endregion
 
@@ -798,10 +798,10 @@ namespace obdaVo.Model.EKDevices
             ap.AkkuStopp = rawData[EADR_AKKU_STOPP];
             ap.AkkuSampleStopp = rawData[EADR_AKKU_SAMPLESTOPP];
             ap.AkkuSampleStoppSamples = rawData[EADR_AKKU_SAMPLESTOPP_SAMPLES];
-            ap.Temperature_PCB_Max = (Byte)rawData[EADR_TEMPERATURE_PCB_MAX];
-            ap.Temperature_PCB_Min = (Byte)rawData[EADR_TEMPERATURE_PCB_MIN];
-            ap.Temperature_Akku_Max = (Byte)rawData[EADR_TEMPERATURE_AKKU_MAX];
-            ap.Temperature_Akku_Min = (Byte)rawData[EADR_TEMPERATURE_AKKU_MIN];
+            ap.Temperature_PCB_Max = rawData[EADR_TEMPERATURE_PCB_MAX];
+            ap.Temperature_PCB_Min = rawData[EADR_TEMPERATURE_PCB_MIN];
+            ap.Temperature_Akku_Max = rawData[EADR_TEMPERATURE_AKKU_MAX];
+            ap.Temperature_Akku_Min = rawData[EADR_TEMPERATURE_AKKU_MIN];
             ap.spotLed = rawData[EADR_SPOT];
             ap.spotLedEnabled = Convert.ToBoolean(rawData[EADR_SPOT_SHUTOFF]);
             ap.SampleDelay = rawData[EADR_SAMPLE_DELAY];
@@ -897,16 +897,16 @@ namespace obdaVo.Model.EKDevices
                 else
                     rawData[80 + i] = 0x20;
             }
-            rawData[EADR_AKKU_EMPTY] = (byte)ap.AkkuEmpty;
-            rawData[EADR_AKKU_STOPP] = (byte)ap.AkkuStopp;
-            rawData[EADR_AKKU_SAMPLESTOPP] = (byte)ap.AkkuSampleStopp;
-            rawData[EADR_AKKU_SAMPLESTOPP_SAMPLES] = (byte)ap.AkkuSampleStoppSamples;
+            rawData[EADR_AKKU_EMPTY] = ap.AkkuEmpty;
+            rawData[EADR_AKKU_STOPP] = ap.AkkuStopp;
+            rawData[EADR_AKKU_SAMPLESTOPP] = ap.AkkuSampleStopp;
+            rawData[EADR_AKKU_SAMPLESTOPP_SAMPLES] = ap.AkkuSampleStoppSamples;
 
             rawData[EADR_TEMPERATURE_PCB_MAX] = (byte)ap.Temperature_PCB_Max;
             rawData[EADR_TEMPERATURE_PCB_MIN] = (byte)ap.Temperature_PCB_Min;
             rawData[EADR_TEMPERATURE_AKKU_MAX] = (byte)ap.Temperature_Akku_Max;
             rawData[EADR_TEMPERATURE_AKKU_MIN] = (byte)ap.Temperature_Akku_Min;
-            rawData[EADR_SPOT] = (byte)ap.spotLed;
+            rawData[EADR_SPOT] = ap.spotLed;
             rawData[EADR_SPOT_SHUTOFF] = Convert.ToByte(ap.spotLedEnabled);
             rawData[EADR_SAMPLE_DELAY] = (byte)((int)ap.SampleDelay);
             rawData[EADR_PRESAMPLE_DELAY] = (byte)(ap.PresampleDelay / 10);
@@ -1127,7 +1127,7 @@ namespace obdaVo.Model.EKDevices
                         Daten.EndDatum = DateTime.Now;
                     }
                     #endregion
-                    Daten.PressDaten.Energy = (float)((float)EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(rawData, 348)) * 8.949711e-09f * EK108Parameter.StandardParameter.SampleRateInMs * 55d);
+                    Daten.PressDaten.Energy = (float)(EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(rawData, 348)) * 8.949711e-09f * EK108Parameter.StandardParameter.SampleRateInMs * 55d);
                     Daten.PressDaten.Energy = (float)Math.Round(Daten.PressDaten.Energy, 3);
                     Daten.PressDaten.Press = EKDataTypeConverter.ToUInt24( rawData, EADR_PRESSCOUNTER_PROJECT );
                     Daten.PressDaten.Samples = EKDataTypeConverter.BigToLittle( BitConverter.ToUInt32( rawData, 344 ) );
@@ -1135,7 +1135,7 @@ namespace obdaVo.Model.EKDevices
 
                     UInt32 PressAnzahlDelta = EKDataTypeConverter.ToUInt24( rawData, EADR_PRESSCOUNTER_PROJECT );
 
-                    double Mean2 = (double)EKDataTypeConverter.BigToLittle( BitConverter.ToUInt32( rawData, 368 ) ) / (double)PressAnzahlDelta;
+                    double Mean2 = EKDataTypeConverter.BigToLittle( BitConverter.ToUInt32( rawData, 368 ) ) / (double)PressAnzahlDelta;
 
                     Daten.DruckStatistik.MinInBar = (float)( Math.Round( ADValueToI50A( rawData[EADR_PRESSVALUE_MIN_PROJECT] ), 2 ) );
                     Daten.DruckStatistik.MeanInBar = (float)( Math.Round( ADValueToI50A( (float)Mean2 ), 2 ) );

@@ -180,14 +180,14 @@ namespace obdaVo.Model.EKDevices
 
                 // Energy counts are scaled by 1.7429194e-08 × 4 × 89, about 6.2048e-06 per count,
                 // then rounded to 3 decimals. Example: 1 000 000 counts give 6.205.
-                pi.pressDataDelta.Energy = (float)(BitConverter.ToUInt32(rawData, EADR_DATA_DELTA_ENERGY) * 1.7429194e-08f * 4f * 89f);
+                pi.pressDataDelta.Energy = BitConverter.ToUInt32(rawData, EADR_DATA_DELTA_ENERGY) * 1.7429194e-08f * 4f * 89f;
                 pi.pressDataDelta.Energy = (float)Math.Round(pi.pressDataDelta.Energy, 3);
                 pi.pressDataDelta.Press = BitConverter.ToUInt32(rawData, EADR_DATA_DELTA_CRIMPCOUNT);
                 pi.pressDataDelta.Samples = BitConverter.ToUInt32(rawData, EADR_DATA_DELTA_SAMPLES);
                 // The sample period is taken as 4 ms, so 900 000 samples equal 1 working hour.
                 pi.pressDataDelta.WorkingHours = (float)(pi.pressDataDelta.Samples * ((wsamplefreq / 1000d) / (60 * 60)));
 
-                pi.pressDataTotal.Energy = (float)(BitConverter.ToUInt32(rawData, EADR_DATA_TOTAL_ENERGY) * 1.7429194e-08f * 4f * 89f);
+                pi.pressDataTotal.Energy = BitConverter.ToUInt32(rawData, EADR_DATA_TOTAL_ENERGY) * 1.7429194e-08f * 4f * 89f;
                 pi.pressDataTotal.Energy = (float)Math.Round(pi.pressDataTotal.Energy, 3);
                 pi.pressDataTotal.Press = BitConverter.ToUInt32(rawData, EADR_DATA_TOTAL_CRIMPCOUNT);
                 pi.pressDataTotal.Samples = BitConverter.ToUInt32(rawData, EADR_DATA_TOTAL_SAMPLES);
@@ -206,15 +206,15 @@ namespace obdaVo.Model.EKDevices
                 value.pressDataTotal.Energy = value.pressDataTotal.Energy / 1.7429194e-08f / 4f / 89f;
 
                 Array.Copy(BitConverter.GetBytes((uint)(value.pressDataDelta.Energy)), 0, rawData, EADR_DATA_DELTA_ENERGY, 4);
-                Array.Copy(BitConverter.GetBytes((uint)(value.pressDataDelta.Press)), 0, rawData, EADR_DATA_DELTA_CRIMPCOUNT, 4);
-                Array.Copy(BitConverter.GetBytes((uint)(value.pressDataDelta.Samples)), 0, rawData, EADR_DATA_DELTA_SAMPLES, 4);
+                Array.Copy(BitConverter.GetBytes(value.pressDataDelta.Press), 0, rawData, EADR_DATA_DELTA_CRIMPCOUNT, 4);
+                Array.Copy(BitConverter.GetBytes(value.pressDataDelta.Samples), 0, rawData, EADR_DATA_DELTA_SAMPLES, 4);
                 Array.Copy(BitConverter.GetBytes((uint)(value.pressDataTotal.Energy)), 0, rawData, EADR_DATA_TOTAL_ENERGY, 4);
-                Array.Copy(BitConverter.GetBytes((uint)(value.pressDataTotal.Press)), 0, rawData, EADR_DATA_TOTAL_CRIMPCOUNT, 4);
-                Array.Copy(BitConverter.GetBytes((uint)(value.pressDataTotal.Samples)), 0, rawData, EADR_DATA_TOTAL_SAMPLES, 4);
+                Array.Copy(BitConverter.GetBytes(value.pressDataTotal.Press), 0, rawData, EADR_DATA_TOTAL_CRIMPCOUNT, 4);
+                Array.Copy(BitConverter.GetBytes(value.pressDataTotal.Samples), 0, rawData, EADR_DATA_TOTAL_SAMPLES, 4);
                 // The byte cast keeps only the low 8 bits in an unchecked context, so a bonus
                 // above 255 wraps.
-                rawData[EADR_CONFIG_CRIMPS_BONUS] = ((byte)(value.pressDataMaintanceValues.Bonus));
-                Array.Copy(BitConverter.GetBytes((uint)(value.pressDataMaintanceValues.MaxPress)), 0, rawData, EADR_CONFIG_CRIMPS_MAX, 4);
+                rawData[EADR_CONFIG_CRIMPS_BONUS] = value.pressDataMaintanceValues.Bonus;
+                Array.Copy(BitConverter.GetBytes(value.pressDataMaintanceValues.MaxPress), 0, rawData, EADR_CONFIG_CRIMPS_MAX, 4);
 
             }
         }
@@ -341,7 +341,7 @@ namespace obdaVo.Model.EKDevices
                 }
                 else
                 {
-                    buffer[i] = (byte)(0x20);
+                    buffer[i] = 0x20;
                 }
             }
 
@@ -1050,7 +1050,7 @@ namespace obdaVo.Model.EKDevices
                     projektData.EndDatum = DateTime.Now;
                 }
 
-                projektData.PressDaten.Energy = (float)(BitConverter.ToUInt32(rawData, EADR_DATA_PROJECT_ENERGY) * 1.7429194e-08f * 4f * 89f);
+                projektData.PressDaten.Energy = BitConverter.ToUInt32(rawData, EADR_DATA_PROJECT_ENERGY) * 1.7429194e-08f * 4f * 89f;
                 projektData.PressDaten.Energy = (float)Math.Round(projektData.PressDaten.Energy, 3);
                 projektData.PressDaten.Press = BitConverter.ToUInt32(rawData, EADR_DATA_PROJECT_CRIMPCOUNT);
                 projektData.PressDaten.Samples = BitConverter.ToUInt32(rawData, EADR_DATA_PROJECT_SAMPLES);
@@ -1060,7 +1060,7 @@ namespace obdaVo.Model.EKDevices
                 uint press = BitConverter.ToUInt32(rawData, EADR_DATA_PROJECT_CRIMPCOUNT);
                 // With a project count of zero this double division is 0/0 or x/0, so mittelwert
                 // becomes NaN or infinity.
-                double mittelwert = (double)BitConverter.ToUInt32(rawData, EADR_DATA_PROJECT_CURRENT_SUM) / (double)press;
+                double mittelwert = BitConverter.ToUInt32(rawData, EADR_DATA_PROJECT_CURRENT_SUM) / (double)press;
 
                 projektData.DruckStatistik.MinInBar = (float)Math.Round(ADValueToI50A(rawData[EADR_DATA_PROJECT_CURRENT_MIN]), 2);
                 // The mean and deviation are in 8-bit units. The float overload scales them by 4
@@ -1155,18 +1155,18 @@ namespace obdaVo.Model.EKDevices
                 uint press = BitConverter.ToUInt32(rawData, EADR_DATA_DELTA_CRIMPCOUNT);
                 // Same statistics as the project view, but in float. A delta count of zero makes
                 // this NaN or infinity.
-                float mittelwert = (float)BitConverter.ToUInt32(rawData, EADR_DATA_DELTA_CURRENT_SUM) / (float)press;
+                float mittelwert = BitConverter.ToUInt32(rawData, EADR_DATA_DELTA_CURRENT_SUM) / (float)press;
                 temp.StatisticDelta.MinCurrentInAmpere = (float)Math.Round(ADValueToI50A((rawData[EADR_DATA_DELTA_CURRENT_MIN])), 2);
                 temp.StatisticDelta.MeanCurrentInAmpere = (float)Math.Round(ADValueToI50A(mittelwert), 2);
                 temp.StatisticDelta.MaxCurrentInAmpere = (float)Math.Round(ADValueToI50A(rawData[EADR_DATA_DELTA_CURRENT_MAX]), 2);
-                temp.StatisticDelta.StdDevInAmpere = (float)Math.Round(ADValueToI50A((float)Math.Sqrt((double)(((float)BitConverter.ToUInt32(rawData, EADR_DATA_DELTA_CURRENT_SUM_POW2) - mittelwert * mittelwert * (float)press) / (float)press))), 2);
+                temp.StatisticDelta.StdDevInAmpere = (float)Math.Round(ADValueToI50A((float)Math.Sqrt((double)((BitConverter.ToUInt32(rawData, EADR_DATA_DELTA_CURRENT_SUM_POW2) - mittelwert * mittelwert * press) / press))), 2);
 
                 press = BitConverter.ToUInt32(rawData, EADR_DATA_TOTAL_CRIMPCOUNT);
-                mittelwert = (float)BitConverter.ToUInt32(rawData, EADR_DATA_TOTAL_CURRENT_SUM) / (float)press;
+                mittelwert = BitConverter.ToUInt32(rawData, EADR_DATA_TOTAL_CURRENT_SUM) / (float)press;
                 temp.StatisticTotal.MinCurrentInAmpere = (float)Math.Round(ADValueToI50A(rawData[EADR_DATA_TOTAL_CURRENT_MIN]), 2);
                 temp.StatisticTotal.MeanCurrentInAmpere = (float)Math.Round(ADValueToI50A(mittelwert), 2);
                 temp.StatisticTotal.MaxCurrentInAmpere = (float)Math.Round(ADValueToI50A(rawData[EADR_DATA_TOTAL_CURRENT_MAX]), 2);
-                temp.StatisticTotal.StdDevInAmpere = (float)Math.Round(ADValueToI50A((float)Math.Sqrt((double)(((float)BitConverter.ToUInt32(rawData, EADR_DATA_TOTAL_CURRENT_SUM_POW2) - mittelwert * mittelwert * (float)press) / (float)press))), 2);
+                temp.StatisticTotal.StdDevInAmpere = (float)Math.Round(ADValueToI50A((float)Math.Sqrt((double)((BitConverter.ToUInt32(rawData, EADR_DATA_TOTAL_CURRENT_SUM_POW2) - mittelwert * mittelwert * press) / press))), 2);
 
                 return temp;
             }

@@ -46,15 +46,15 @@ namespace obdaVo.Model.EKDevices {
         }
 
         public float DruckGrenzeUntenInBar() {
-            return (float)GeraeteEigenschaften.DruckSchrankeUntenInBar;
+            return GeraeteEigenschaften.DruckSchrankeUntenInBar;
         }
 
         public float DruckGrenzeObenInBar() {
-            return (float)GeraeteEigenschaften.DruckSchrankeObenInBar;
+            return GeraeteEigenschaften.DruckSchrankeObenInBar;
         }
 
         public float DruckMindestpressdruckInBar() {
-            return (float)GeraeteEigenschaften.MindestPressdruckInBar;
+            return GeraeteEigenschaften.MindestPressdruckInBar;
         }
 
         public float StromSicherungInA() {
@@ -201,7 +201,7 @@ namespace obdaVo.Model.EKDevices {
                     double mean;
                     // The delta block has no zero check. With no presses the division yields NaN
                     // or Infinity, and the double overloads of ADValueToP750Bar turn those into 0.
-                    mean = (double)EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(rawData, 149)) / (double)anzahlpressungen;
+                    mean = EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(rawData, 149)) / (double)anzahlpressungen;
 
                     #region mode 0
                     iPressureValues.PressureValuesStatisticDelta.MinInBar = this.ADValueToP750Bar(rawData[0x9b]);
@@ -224,7 +224,7 @@ namespace obdaVo.Model.EKDevices {
                     }
 
                     if (anzahlpressungen > 0) {
-                        mean = (double)EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(rawData, 224)) / (double)anzahlpressungen;
+                        mean = EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(rawData, 224)) / (double)anzahlpressungen;
                         iPressureValues.PressureValuesStatisticTotal.MinInBar = this.ADValueToP750Bar(rawData[0xe6]);
                         iPressureValues.PressureValuesStatisticTotal.MeanInBar = this.ADValueToP750Bar(mean);
                         iPressureValues.PressureValuesStatisticTotal.MaxInBar = this.ADValueToP750Bar(rawData[0xe8]);
@@ -389,7 +389,7 @@ namespace obdaVo.Model.EKDevices {
         private float ADValueToP20Bar(byte advalue) {
             // -0.10810810810810811 is -20/185: raw 224 is 0 bar and raw 39 is 20 bar. The pressure
             // falls as the raw value rises, and raw values above 224 give negative bar.
-            float returnvalue = (float)Math.Round(-0.10810810810810811 * ((float)advalue - 224.0), 1);
+            float returnvalue = (float)Math.Round(-0.10810810810810811 * (advalue - 224.0), 1);
             return returnvalue;
         }
 
@@ -459,8 +459,8 @@ namespace obdaVo.Model.EKDevices {
 
             set {
                 // Inverse of the getter's scaling; the result is truncated to uint when stored.
-                value.pressDataDelta.Energy = value.pressDataDelta.Energy / 1.9172113E-08F / (float)EK22SmartParameter.StandardParameter.SampleRateInMs / (float)rawData[1];
-                value.pressDataTotal.Energy = value.pressDataTotal.Energy / 1.9172113E-08F / (float)EK22SmartParameter.StandardParameter.SampleRateInMs / (float)rawData[1];
+                value.pressDataDelta.Energy = value.pressDataDelta.Energy / 1.9172113E-08F / EK22SmartParameter.StandardParameter.SampleRateInMs / rawData[1];
+                value.pressDataTotal.Energy = value.pressDataTotal.Energy / 1.9172113E-08F / EK22SmartParameter.StandardParameter.SampleRateInMs / rawData[1];
 
                 Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle((uint)(value.pressDataDelta.Energy))), 0, rawData, 92, 4);
                 Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(value.pressDataDelta.Press)), 0, rawData, 84, 4);
@@ -591,7 +591,7 @@ namespace obdaVo.Model.EKDevices {
 
             // 8.278996 matches 0.10714 · 77.2727 in UToADValue, so the two are inverse: 12 V is
             // stored as 99, which reads back as 11.96 V.
-            return (float)advalue / 8.278996f;
+            return advalue / 8.278996f;
 
         }
 
@@ -896,7 +896,7 @@ namespace obdaVo.Model.EKDevices {
         /// </summary>
         public void StoppAktuellesProjekt(ProjektParameter ProjektDaten) {
             //projekt stop
-            rawData[0x0180] = (byte)0;
+            rawData[0x0180] = 0;
 
             //endtime
             char[] wert = DateTime.Now.ToString("ddMMyy").ToCharArray(0, 6);
@@ -955,7 +955,7 @@ namespace obdaVo.Model.EKDevices {
 
         public void BeginneNeuesProjekt(ProjektParameter ProjektDaten) {
             //projekt start
-            rawData[0x0180] = (byte)1;
+            rawData[0x0180] = 1;
 
             //starttime:
             char[] wert = DateTime.Now.ToString("ddMMyy").ToCharArray(0, 6);
@@ -1096,7 +1096,7 @@ namespace obdaVo.Model.EKDevices {
                     uint anzahlpressungen = EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(rawData, 0x1B4));
                     // Same mean and deviation formulas as PressureValues. With zero project
                     // presses the result is NaN and ends up as 0 bar.
-                    double mean = (double)EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(rawData, 0x1B0)) / (double)anzahlpressungen;
+                    double mean = EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(rawData, 0x1B0)) / (double)anzahlpressungen;
 
                     aProjektDaten.DruckStatistik.MinInBar = ADValueToP750Bar(rawData[0x1B8]);
                     aProjektDaten.DruckStatistik.MeanInBar = ADValueToP750Bar(mean);
@@ -1168,7 +1168,7 @@ namespace obdaVo.Model.EKDevices {
                                 // Walks backwards through the ring; after position 1 it continues
                                 // at 100.
                                 if (letzterIndex > 0x01) {
-                                    letzterIndex = (uint)(letzterIndex - 1);
+                                    letzterIndex = letzterIndex - 1;
                                 } else {
                                     letzterIndex = 100;
                                 }
@@ -1322,7 +1322,7 @@ namespace obdaVo.Model.EKDevices {
             rawData[40] = (byte)(ap.Lowgap % 256);
 
 
-            rawData[41] = (byte)ap.Bonus;
+            rawData[41] = ap.Bonus;
 
             rawData[42] = ap.Presslimit;
             rawData[43] = ap.Idleshut;
@@ -1330,7 +1330,7 @@ namespace obdaVo.Model.EKDevices {
             rawData[45] = ap.Calibmax;
             rawData[46] = ap.Calibmin;
 
-            rawData[117] = (byte)ap.Device;
+            rawData[117] = ap.Device;
             rawData[118] = 0x4;
 
             rawData[119] = ap.Tempmin;
@@ -1356,25 +1356,25 @@ namespace obdaVo.Model.EKDevices {
             rawData[0x5] = ap.AkkuEmpty;
             rawData[0x6] = ap.AkkuStopp;
 
-            rawData[0x000e] = (byte)(ap.SpotLed);
-            rawData[0xF6] = (byte)(ap.SpotLedExtended);
+            rawData[0x000e] = ap.SpotLed;
+            rawData[0xF6] = ap.SpotLedExtended;
 
-            rawData[0x000f] = (byte)(ap.DelayReaction);
-            rawData[0x8d] = (byte)(ap.Rd1time);
-            rawData[0x8e] = (byte)(ap.Rd1pressure);
+            rawData[0x000f] = ap.DelayReaction;
+            rawData[0x8d] = ap.Rd1time;
+            rawData[0x8e] = ap.Rd1pressure;
 
-            rawData[0xa7] = (byte)(ap.ShutoffBRestart);
-            rawData[0xa6] = (byte)(ap.ShutoffMotorDelay);
-            rawData[0xa5] = (byte)(ap.AutoShutoff);
-            rawData[0xa4] = (byte)(ap.ShutoffPressure);
-            rawData[EADR_SHUTOFF4_CURRENT_CONSUMPTION] = (byte)(ap.Shutoff4CurrentCons);
+            rawData[0xa7] = ap.ShutoffBRestart;
+            rawData[0xa6] = ap.ShutoffMotorDelay;
+            rawData[0xa5] = ap.AutoShutoff;
+            rawData[0xa4] = ap.ShutoffPressure;
+            rawData[EADR_SHUTOFF4_CURRENT_CONSUMPTION] = ap.Shutoff4CurrentCons;
 
 
-            rawData[0x84] = (byte)(ap.SmartDeviceType);
-            rawData[0x85] = (byte)(ap.RLS);
+            rawData[0x84] = ap.SmartDeviceType;
+            rawData[0x85] = ap.RLS;
 
-            rawData[0x8c] = (byte)(ap.Algo2maxPressure);
-            rawData[131] = (byte)(ap.MaxFalsePressing);
+            rawData[0x8c] = ap.Algo2maxPressure;
+            rawData[131] = ap.MaxFalsePressing;
             rawData[0xd2] = ap.MaxRunbackTime;
             rawData[0xd3] = ap.Ventil;
 
@@ -1396,21 +1396,21 @@ namespace obdaVo.Model.EKDevices {
             rawData[0x132] = (byte)(ap.RD4Abschaltdruck2 / 256);
             rawData[0x133] = (byte)(ap.RD4Abschaltdruck2 % 256);
 
-            rawData[0x134] = (byte)(ap.RD4Haltezeit1);
-            rawData[0x135] = (byte)(ap.RD4Haltezeit2);
+            rawData[0x134] = ap.RD4Haltezeit1;
+            rawData[0x135] = ap.RD4Haltezeit2;
 
             rawData[0x136] = (byte)(ap.RD4MotorAbschaltdruck / 256);
             rawData[0x137] = (byte)(ap.RD4MotorAbschaltdruck % 256);
             rawData[0x138] = (byte)(ap.RD4MotorEinschaltdruck / 256);
             rawData[0x139] = (byte)(ap.RD4MotorEinschaltdruck % 256);
-            rawData[0x13a] = (byte)(ap.RD4MotorEinschaltVerzoegerung);
+            rawData[0x13a] = ap.RD4MotorEinschaltVerzoegerung;
 
             rawData[319] = ap.MREinschaltverzoegerung;
 
             // 0x482..0x486 are the bytes RTCParameter reads as 1154..1158.
             Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(ap.RTCServiceIntervalInDays)), 0, rawData, 0x482, 2);
-            rawData[0x484] = (byte)ap.RTCBonusInDays;
-            rawData[1158] = (byte)(ap.RTCDayCounterStartAfterCrimps);
+            rawData[0x484] = ap.RTCBonusInDays;
+            rawData[1158] = ap.RTCDayCounterStartAfterCrimps;
 
             rawData[0x04A0] = ap.ErrorSignals_MotorInOperation;
             rawData[0x04A1] = ap.ErrorSignals_MotorNotInOperation;
@@ -1468,7 +1468,7 @@ namespace obdaVo.Model.EKDevices {
             ap.Tempmax = rawData[120];
             ap.Tempmax2 = rawData[0x7a];
 
-            ap.Sampledelay = (short)(rawData[34]);
+            ap.Sampledelay = rawData[34];
             ap.Presample = (short)(rawData[36] * 256 + rawData[37]);
             ap.Zerogap = rawData[38];
             ap.Lowgap = (short)(rawData[39] * 256 + rawData[40]);
@@ -1591,7 +1591,7 @@ namespace obdaVo.Model.EKDevices {
                     // Example: byte 0x6E 0x12, byte 22 57 and byte 27 1 give "V12,SNr.:0313".
                     // Bytes 22 and 27 are the gaps around the maintenance date and time fields.
                     xPressInfo.PG1 = String.Format("V{0,2:X2},SNr.:", rawData[0x6E]);
-                    xPressInfo.PG1 += String.Format("{0:D4}", (((int)rawData[22]) + (((int)rawData[27]) * 256)));
+                    xPressInfo.PG1 += String.Format("{0:D4}", (rawData[22] + (rawData[27] * 256)));
                 }else{
                     xPressInfo.PG1 = "";
                 }
@@ -1742,11 +1742,11 @@ namespace obdaVo.Model.EKDevices {
                     encoding.GetChars(rawData, 0x140, 32, tmp, 0);
                     ret = new string(tmp);
                     ret = ret.TrimEnd(new char[1]);
-                    ret = ret.TrimEnd((char[])null);
+                    ret = ret.TrimEnd(null);
                     ret += " / ";
                     encoding.GetChars(rawData, 0x160, 31, tmp, 0);
                     ret += new string(tmp);
-                    ret = ret.TrimEnd((char[])null);
+                    ret = ret.TrimEnd(null);
                 }
                 return ret;
             }
@@ -1796,8 +1796,8 @@ namespace obdaVo.Model.EKDevices {
                 returnstat.AnzahlPressungen = (uint)(rawData[0x99] * 256 + rawData[0x9a]);
                 // Byte 239 (0xEF) is added unconditionally.
                 returnstat.AnzahlPressungen += (uint)(rawData[239] * 65536);
-                returnstat.SummeADWerte = (uint)EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(rawData, 0x95));
-                returnstat.SummeADWerteQuadrat = (uint)EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(rawData, 0xA0));
+                returnstat.SummeADWerte = EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(rawData, 0x95));
+                returnstat.SummeADWerteQuadrat = EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(rawData, 0xA0));
                 
                 return returnstat;
             }
@@ -1810,9 +1810,9 @@ namespace obdaVo.Model.EKDevices {
                 StatistikRaw returnstat;
                 returnstat = new StatistikRaw();
 
-                returnstat.AnzahlPressungen = (uint)EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(rawData, 0x1B4)); 
-                returnstat.SummeADWerte = (uint)EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(rawData, 0x1B0));
-                returnstat.SummeADWerteQuadrat = (uint)EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(rawData, 0x1BB));
+                returnstat.AnzahlPressungen = EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(rawData, 0x1B4)); 
+                returnstat.SummeADWerte = EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(rawData, 0x1B0));
+                returnstat.SummeADWerteQuadrat = EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(rawData, 0x1BB));
 
                 return returnstat;
             }
@@ -1829,8 +1829,8 @@ namespace obdaVo.Model.EKDevices {
                 // Byte 238 (0xEE) is added here unconditionally, while PressureValues uses it only
                 // on firmware major 1 and below 0xFF.
                 returnstat.AnzahlPressungen += (uint)(rawData[238] * 65536);
-                returnstat.SummeADWerte = (uint)EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(rawData, 224));
-                returnstat.SummeADWerteQuadrat = (uint)EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(rawData, 233));
+                returnstat.SummeADWerte = EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(rawData, 224));
+                returnstat.SummeADWerteQuadrat = EKDataTypeConverter.BigToLittle(BitConverter.ToUInt32(rawData, 233));
                 
                 return returnstat;
             }
@@ -1900,9 +1900,9 @@ namespace obdaVo.Model.EKDevices {
             }
             set {
                 Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(value.ServiceIntervalInDays)), 0, rawData, 1154, 2);
-                rawData[1156] = (byte)value.BonusInDays;
-                rawData[1157] = (byte)value.TimeZoneIndex;
-                rawData[1158] = (byte)value.DayCounterStartAfterCrimps;
+                rawData[1156] = value.BonusInDays;
+                rawData[1157] = value.TimeZoneIndex;
+                rawData[1158] = value.DayCounterStartAfterCrimps;
                 rawData[1159] = (byte)value.Timeformat;
 
                 Array.Copy(BitConverter.GetBytes(EKDataTypeConverter.BigToLittle(value.DayCounterTotalTimestampUTC)), 0, rawData, 1160, 4);

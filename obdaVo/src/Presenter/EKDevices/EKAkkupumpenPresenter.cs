@@ -266,7 +266,7 @@ namespace obdaVo.Presenter.EKDevices
                     psInfoStruct                                 = model.PressInfo;
                     psInfoStruct.pressDataDelta                  = pd;
                     model.PressInfo                              = psInfoStruct;
-                    ((IEKDeviceDrucksensor)model).ResetStatistikZaehler(DeltaTotal.Delta);
+                    model.ResetStatistikZaehler(DeltaTotal.Delta);
                     if (baseView != null) { baseView.PressDataDelta = model.PressInfo.pressDataDelta; }
                     break;
                 // A total reset zeroes the delta press data as well as the total. Only the base
@@ -276,7 +276,7 @@ namespace obdaVo.Presenter.EKDevices
                     psInfoStruct.pressDataTotal                 = pd;
                     psInfoStruct.pressDataDelta                 = pd;
                     model.PressInfo                             = psInfoStruct;
-                    ((IEKDeviceDrucksensor)model).ResetStatistikZaehler(DeltaTotal.Total);
+                    model.ResetStatistikZaehler(DeltaTotal.Total);
                     if (baseView != null)
                     {
                         baseView.PressDataDelta = model.PressInfo.pressDataDelta;
@@ -360,7 +360,7 @@ namespace obdaVo.Presenter.EKDevices
             get 
             {
                 EKStatistikDaten sd = new EKStatistikDaten();
-                PressureVal pv      = ((IEKDeviceDrucksensor)model).PressureValues;
+                PressureVal pv      = model.PressureValues;
                 sd.AnzahlFehlpressungenLaufenderMotor = pv.FailPressDataMotor.CountDelta;
                 sd.AnzahlFehlpressungenStehenderMotor = pv.FailPressDataManually.CountDelta;
                 sd.PressungDaten                      = model.PressInfo.pressDataDelta;
@@ -374,7 +374,7 @@ namespace obdaVo.Presenter.EKDevices
             get
             {
                 EKStatistikDaten sd = new EKStatistikDaten();
-                PressureVal pv      = ((IEKDeviceDrucksensor)model).PressureValues;
+                PressureVal pv      = model.PressureValues;
                 sd.AnzahlFehlpressungenLaufenderMotor = pv.FailPressDataMotor.CountTotal;
                 sd.AnzahlFehlpressungenStehenderMotor = pv.FailPressDataManually.CountTotal;
                 sd.PressungDaten                      = model.PressInfo.pressDataTotal;
@@ -405,7 +405,7 @@ namespace obdaVo.Presenter.EKDevices
         {
             get
             {
-                return ((IEKDeviceDrucksensor)model).PressureValues.FailPressDataManually;
+                return model.PressureValues.FailPressDataManually;
             }
         }
 
@@ -416,7 +416,7 @@ namespace obdaVo.Presenter.EKDevices
         {
             get
             {
-                return ((IEKDeviceDrucksensor)model).PressureValues.FailPressDataMotor;
+                return model.PressureValues.FailPressDataMotor;
             }
         }
 
@@ -467,8 +467,8 @@ namespace obdaVo.Presenter.EKDevices
         {
             // Unlike the counter reset, the two flags act independently here. The model must
             // implement IEKDeviceDrucksensor, or the cast throws InvalidCastException.
-            if (deltaZaehler) { ((IEKDeviceDrucksensor)model).ResetStatistikZaehler(DeltaTotal.Delta); }
-            if (totalZaehler) { ((IEKDeviceDrucksensor)model).ResetStatistikZaehler(DeltaTotal.Total); }
+            if (deltaZaehler) { model.ResetStatistikZaehler(DeltaTotal.Delta); }
+            if (totalZaehler) { model.ResetStatistikZaehler(DeltaTotal.Total); }
         }
 
         public void ProjektZuruecksetzen()

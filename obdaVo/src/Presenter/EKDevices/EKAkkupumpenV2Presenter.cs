@@ -543,7 +543,7 @@ namespace obdaVo.Presenter.EKDevices
         /// <returns></returns>
         public IEKDeviceModel getModel()
         {
-            return model as IEKDeviceModel;
+            return model;
         }
 
         public byte[] EEPromAbbildErstellen()
@@ -607,8 +607,8 @@ namespace obdaVo.Presenter.EKDevices
             // are. Only the interval and bonus below are written.
             if (jetzt != 0)
             {
-                rtcParams.DayCounterTotalTimestampUTC = (uint)((long)jetzt - gesamtSeconds);
-                rtcParams.DayCounterDeltaTimestampUTC = (uint)((long)jetzt - deltaSeconds);
+                rtcParams.DayCounterTotalTimestampUTC = (uint)(jetzt - gesamtSeconds);
+                rtcParams.DayCounterDeltaTimestampUTC = (uint)(jetzt - deltaSeconds);
 
                 // A nonzero delta day count enables service time. A zero count leaves the flag as
                 // it was.
