@@ -355,13 +355,13 @@ namespace EKClasses
             return (float)Math.Round(-0.10810810810810811 * (advalue - 224.0), 1);
         }
         /// <summary>
-        /// With offset false, this uses a plain division by 9.25 with no inverted offset. The
-        /// Decimal constructed here is 925 scaled by 10^-2, which is 9.25, so 185 gives 20 bar.
+        /// With offset false, this uses a plain division by 9.25 with no inverted offset, so 185
+        /// gives 20 bar.
         /// </summary>
         public float ADValueToP20Bar(byte advalue, bool offset)
         {
             if (!offset)
-                return (float)Math.Round(advalue / new Decimal(925, 0, 0, false, 2), 1);
+                return (float)Math.Round(advalue / 9.25m, 1);
             else
                 return ADValueToP20Bar(advalue);
         }
@@ -396,7 +396,7 @@ namespace EKClasses
         public byte P20BarToADValue(Decimal p20, bool offset)
         {
             if (!offset)
-                return Convert.ToByte((p20 * new Decimal(925, 0, 0, false, 2)));
+                return Convert.ToByte((p20 * 9.25m));
             else
                 return P20BarToADValue(p20);
         }
