@@ -211,8 +211,6 @@ namespace obdaVo.Model.EKDevices
                 Array.Copy(BitConverter.GetBytes((uint)(value.pressDataTotal.Energy)), 0, rawData, EADR_DATA_TOTAL_ENERGY, 4);
                 Array.Copy(BitConverter.GetBytes(value.pressDataTotal.Press), 0, rawData, EADR_DATA_TOTAL_CRIMPCOUNT, 4);
                 Array.Copy(BitConverter.GetBytes(value.pressDataTotal.Samples), 0, rawData, EADR_DATA_TOTAL_SAMPLES, 4);
-                // The byte cast keeps only the low 8 bits in an unchecked context, so a bonus
-                // above 255 wraps.
                 rawData[EADR_CONFIG_CRIMPS_BONUS] = value.pressDataMaintanceValues.Bonus;
                 Array.Copy(BitConverter.GetBytes(value.pressDataMaintanceValues.MaxPress), 0, rawData, EADR_CONFIG_CRIMPS_MAX, 4);
 

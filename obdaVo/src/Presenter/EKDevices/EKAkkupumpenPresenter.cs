@@ -465,8 +465,7 @@ namespace obdaVo.Presenter.EKDevices
 
         public void StatistikZuruecksetzen(bool deltaZaehler, bool totalZaehler)
         {
-            // Unlike the counter reset, the two flags act independently here. The model must
-            // implement IEKDeviceDrucksensor, or the cast throws InvalidCastException.
+            // Unlike the counter reset, the two flags act independently here.
             if (deltaZaehler) { model.ResetStatistikZaehler(DeltaTotal.Delta); }
             if (totalZaehler) { model.ResetStatistikZaehler(DeltaTotal.Total); }
         }
