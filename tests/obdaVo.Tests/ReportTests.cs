@@ -86,6 +86,7 @@ namespace obdaVo.Tests
                         Assert.Contains("(AllgemeineAngaben.Projekt: Bruecke Nord)", text);
                         Assert.Contains("(MaschinenInformationen.Seriennummer: SN 815)", text);
                         Assert.Contains("(Auswertung.AnzahlPressungen: 7)", text);
+                        Assert.Contains("(Logo2: )", text);           // manufacturer 0: no second logo
                     }
                     finally
                     {

@@ -89,8 +89,9 @@ namespace obdaVo.Model
             get
             {
                 Bitmap logo = null;
-                // A second logo is loaded only when HerstellerReport is 1.
+                // A second logo is loaded only when HerstellerReport is 1; else there is none.
                 if(HerstellerReport == 1) logo = ResourceReportProjekt.logo_milalio;
+                if(logo == null) return null;
 
                 MemoryStream ms = new MemoryStream();
                 logo.Save(ms, ImageFormat.Gif);
